@@ -181,3 +181,12 @@ namespace Il2CppSystem.Net.Http { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.IO { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.Diagnostics { internal static class NamespaceMarker { } }
 namespace Il2CppSystem.ComponentModel { internal static class NamespaceMarker { } }
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
+    {
+        static KeyValuePair() => Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "KeyValuePair`2");
+        public KeyValuePair(IntPtr pointer) : base(pointer) { }
+    }
+}

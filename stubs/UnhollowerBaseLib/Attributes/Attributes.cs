@@ -16,7 +16,7 @@ namespace UnhollowerBaseLib.Attributes
     [AttributeUsage(AttributeTargets.All)]
     public class CachedScanResultsAttribute : Attribute
     {
-        public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
+        public long RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd;
         public long MetadataInitTokenRva, MetadataInitFlagRva;
     }
 

@@ -1,0 +1,17 @@
+/*
+ * The game's native ArgumentTypeG class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ArgumentTypeG : Il2CppSystem.Object
+{
+	static ArgumentTypeG()
+	{
+		Il2CppClassPointerStore<ArgumentTypeG>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArgumentTypeG");
+	}
+
+	public ArgumentTypeG(IntPtr pointer) : base(pointer) { }
+}

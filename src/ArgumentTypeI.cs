@@ -1,0 +1,17 @@
+/*
+ * The game's native ArgumentTypeI class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ArgumentTypeI : Il2CppSystem.Object
+{
+	static ArgumentTypeI()
+	{
+		Il2CppClassPointerStore<ArgumentTypeI>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArgumentTypeI");
+	}
+
+	public ArgumentTypeI(IntPtr pointer) : base(pointer) { }
+}

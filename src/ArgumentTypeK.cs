@@ -1,0 +1,17 @@
+/*
+ * The game's native ArgumentTypeK class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ArgumentTypeK : Il2CppSystem.Object
+{
+	static ArgumentTypeK()
+	{
+		Il2CppClassPointerStore<ArgumentTypeK>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArgumentTypeK");
+	}
+
+	public ArgumentTypeK(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ArgumentTypeM class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ArgumentTypeM : Il2CppSystem.Object
+{
+	static ArgumentTypeM()
+	{
+		Il2CppClassPointerStore<ArgumentTypeM>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ArgumentTypeM");
+	}
+
+	public ArgumentTypeM(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ButtonRolloverHandler class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ButtonRolloverHandler : UnityEngine.MonoBehaviour
+{
+	static ButtonRolloverHandler()
+	{
+		Il2CppClassPointerStore<ButtonRolloverHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ButtonRolloverHandler");
+	}
+
+	public ButtonRolloverHandler(IntPtr pointer) : base(pointer) { }
+}

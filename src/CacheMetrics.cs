@@ -1,0 +1,12 @@
+/*
+ * The game's native CacheMetrics value type, which src/ names and no file of the first commit holds: its layout as the callers copy it.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+[StructLayout(LayoutKind.Sequential)]
+public struct CacheMetrics
+{
+	public long value;
+}

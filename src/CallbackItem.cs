@@ -1,0 +1,17 @@
+/*
+ * The game's native CallbackItem class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class CallbackItem : Il2CppSystem.Object
+{
+	static CallbackItem()
+	{
+		Il2CppClassPointerStore<CallbackItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CallbackItem");
+	}
+
+	public CallbackItem(IntPtr pointer) : base(pointer) { }
+}

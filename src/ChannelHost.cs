@@ -1,0 +1,17 @@
+/*
+ * The game's native ChannelHost class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ChannelHost : Il2CppSystem.Object
+{
+	static ChannelHost()
+	{
+		Il2CppClassPointerStore<ChannelHost>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ChannelHost");
+	}
+
+	public ChannelHost(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ClipSource class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ClipSource : Il2CppSystem.Object
+{
+	static ClipSource()
+	{
+		Il2CppClassPointerStore<ClipSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ClipSource");
+	}
+
+	public ClipSource(IntPtr pointer) : base(pointer) { }
+}

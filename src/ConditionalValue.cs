@@ -1,0 +1,19 @@
+/*
+ * The game's native Conditionals.ConditionalValue<T> class, which src/ derives from and no file of
+ * the first commit holds: the generic class binding and the pointer constructor.
+ */
+using System;
+using UnhollowerBaseLib;
+
+namespace Conditionals
+{
+	public class ConditionalValue<T> : Il2CppSystem.Object
+	{
+		static ConditionalValue()
+		{
+			Il2CppClassPointerStore<ConditionalValue<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Conditionals", "ConditionalValue`1");
+		}
+
+		public ConditionalValue(IntPtr pointer) : base(pointer) { }
+	}
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ConfigHandle class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ConfigHandle : Il2CppSystem.Object
+{
+	static ConfigHandle()
+	{
+		Il2CppClassPointerStore<ConfigHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ConfigHandle");
+	}
+
+	public ConfigHandle(IntPtr pointer) : base(pointer) { }
+}

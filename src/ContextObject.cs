@@ -1,0 +1,17 @@
+/*
+ * The game's native ContextObject class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ContextObject : Il2CppSystem.Object
+{
+	static ContextObject()
+	{
+		Il2CppClassPointerStore<ContextObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ContextObject");
+	}
+
+	public ContextObject(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native DataArgs class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class DataArgs : Il2CppSystem.Object
+{
+	static DataArgs()
+	{
+		Il2CppClassPointerStore<DataArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataArgs");
+	}
+
+	public DataArgs(IntPtr pointer) : base(pointer) { }
+}

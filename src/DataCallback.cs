@@ -1,0 +1,17 @@
+/*
+ * The game's native DataCallback class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class DataCallback : Il2CppSystem.Object
+{
+	static DataCallback()
+	{
+		Il2CppClassPointerStore<DataCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DataCallback");
+	}
+
+	public DataCallback(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native DestroyableSingleton<T> base class, which src/ derives from and no file of the
+ * first commit holds: the generic class binding and the pointer constructor that the derived
+ * proxies call.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public class DestroyableSingleton<T> : UnityEngine.MonoBehaviour where T : UnityEngine.MonoBehaviour
+{
+	static DestroyableSingleton()
+	{
+		Il2CppClassPointerStore<DestroyableSingleton<T>>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DestroyableSingleton`1");
+	}
+
+	public DestroyableSingleton(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native EntryCache class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class EntryCache : Il2CppSystem.Object
+{
+	static EntryCache()
+	{
+		Il2CppClassPointerStore<EntryCache>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EntryCache");
+	}
+
+	public EntryCache(IntPtr pointer) : base(pointer) { }
+}

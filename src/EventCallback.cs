@@ -1,0 +1,17 @@
+/*
+ * The game's native EventCallback class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class EventCallback : Il2CppSystem.Object
+{
+	static EventCallback()
+	{
+		Il2CppClassPointerStore<EventCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "EventCallback");
+	}
+
+	public EventCallback(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native FirstCallbackArgument class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class FirstCallbackArgument : Il2CppSystem.Object
+{
+	static FirstCallbackArgument()
+	{
+		Il2CppClassPointerStore<FirstCallbackArgument>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FirstCallbackArgument");
+	}
+
+	public FirstCallbackArgument(IntPtr pointer) : base(pointer) { }
+}

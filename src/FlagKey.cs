@@ -1,0 +1,17 @@
+/*
+ * The game's native FlagKey class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class FlagKey : Il2CppSystem.Object
+{
+	static FlagKey()
+	{
+		Il2CppClassPointerStore<FlagKey>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FlagKey");
+	}
+
+	public FlagKey(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native FontExtensionData class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class FontExtensionData : Il2CppSystem.Object
+{
+	static FontExtensionData()
+	{
+		Il2CppClassPointerStore<FontExtensionData>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FontExtensionData");
+	}
+
+	public FontExtensionData(IntPtr pointer) : base(pointer) { }
+}

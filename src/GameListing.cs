@@ -1,0 +1,17 @@
+/*
+ * The game's native GameListing class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class GameListing : Il2CppSystem.Object
+{
+	static GameListing()
+	{
+		Il2CppClassPointerStore<GameListing>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameListing");
+	}
+
+	public GameListing(IntPtr pointer) : base(pointer) { }
+}

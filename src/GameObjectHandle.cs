@@ -1,0 +1,17 @@
+/*
+ * The game's native GameObjectHandle class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class GameObjectHandle : Il2CppSystem.Object
+{
+	static GameObjectHandle()
+	{
+		Il2CppClassPointerStore<GameObjectHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "GameObjectHandle");
+	}
+
+	public GameObjectHandle(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native HandleWrapper class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class HandleWrapper : Il2CppSystem.Object
+{
+	static HandleWrapper()
+	{
+		Il2CppClassPointerStore<HandleWrapper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "HandleWrapper");
+	}
+
+	public HandleWrapper(IntPtr pointer) : base(pointer) { }
+}

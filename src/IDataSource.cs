@@ -1,0 +1,17 @@
+/*
+ * The game's native IDataSource class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class IDataSource : Il2CppSystem.Object
+{
+	static IDataSource()
+	{
+		Il2CppClassPointerStore<IDataSource>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IDataSource");
+	}
+
+	public IDataSource(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native IRegionInfo class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class IRegionInfo : Il2CppSystem.Object
+{
+	static IRegionInfo()
+	{
+		Il2CppClassPointerStore<IRegionInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "IRegionInfo");
+	}
+
+	public IRegionInfo(IntPtr pointer) : base(pointer) { }
+}

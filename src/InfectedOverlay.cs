@@ -1,0 +1,17 @@
+/*
+ * The game's native InfectedOverlay class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class InfectedOverlay : UnityEngine.MonoBehaviour
+{
+	static InfectedOverlay()
+	{
+		Il2CppClassPointerStore<InfectedOverlay>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InfectedOverlay");
+	}
+
+	public InfectedOverlay(IntPtr pointer) : base(pointer) { }
+}

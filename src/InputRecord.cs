@@ -1,0 +1,17 @@
+/*
+ * The game's native InputRecord class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class InputRecord : Il2CppSystem.Object
+{
+	static InputRecord()
+	{
+		Il2CppClassPointerStore<InputRecord>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InputRecord");
+	}
+
+	public InputRecord(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native InteropLayout class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class InteropLayout : Il2CppSystem.Object
+{
+	static InteropLayout()
+	{
+		Il2CppClassPointerStore<InteropLayout>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InteropLayout");
+	}
+
+	public InteropLayout(IntPtr pointer) : base(pointer) { }
+}

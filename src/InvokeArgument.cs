@@ -1,0 +1,17 @@
+/*
+ * The game's native InvokeArgument class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class InvokeArgument : Il2CppSystem.Object
+{
+	static InvokeArgument()
+	{
+		Il2CppClassPointerStore<InvokeArgument>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "InvokeArgument");
+	}
+
+	public InvokeArgument(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ItemCollection class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ItemCollection : Il2CppSystem.Object
+{
+	static ItemCollection()
+	{
+		Il2CppClassPointerStore<ItemCollection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ItemCollection");
+	}
+
+	public ItemCollection(IntPtr pointer) : base(pointer) { }
+}

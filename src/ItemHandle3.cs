@@ -1,0 +1,17 @@
+/*
+ * The game's native ItemHandle3 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ItemHandle3 : Il2CppSystem.Object
+{
+	static ItemHandle3()
+	{
+		Il2CppClassPointerStore<ItemHandle3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ItemHandle3");
+	}
+
+	public ItemHandle3(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ItemRecord class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ItemRecord : Il2CppSystem.Object
+{
+	static ItemRecord()
+	{
+		Il2CppClassPointerStore<ItemRecord>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ItemRecord");
+	}
+
+	public ItemRecord(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native JIHJOIAENDD class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class JIHJOIAENDD : Il2CppSystem.Object
+{
+	static JIHJOIAENDD()
+	{
+		Il2CppClassPointerStore<JIHJOIAENDD>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "JIHJOIAENDD");
+	}
+
+	public JIHJOIAENDD(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native KeyStruct class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class KeyStruct : Il2CppSystem.Object
+{
+	static KeyStruct()
+	{
+		Il2CppClassPointerStore<KeyStruct>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KeyStruct");
+	}
+
+	public KeyStruct(IntPtr pointer) : base(pointer) { }
+}

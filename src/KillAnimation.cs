@@ -1,0 +1,17 @@
+/*
+ * The game's native KillAnimation class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class KillAnimation : UnityEngine.MonoBehaviour
+{
+	static KillAnimation()
+	{
+		Il2CppClassPointerStore<KillAnimation>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KillAnimation");
+	}
+
+	public KillAnimation(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native LocalizationTable class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class LocalizationTable : Il2CppSystem.Object
+{
+	static LocalizationTable()
+	{
+		Il2CppClassPointerStore<LocalizationTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LocalizationTable");
+	}
+
+	public LocalizationTable(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native LookupKey class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class LookupKey : Il2CppSystem.Object
+{
+	static LookupKey()
+	{
+		Il2CppClassPointerStore<LookupKey>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "LookupKey");
+	}
+
+	public LookupKey(IntPtr pointer) : base(pointer) { }
+}

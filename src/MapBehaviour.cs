@@ -1,0 +1,17 @@
+/*
+ * The game's native MapBehaviour class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class MapBehaviour : UnityEngine.MonoBehaviour
+{
+	static MapBehaviour()
+	{
+		Il2CppClassPointerStore<MapBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MapBehaviour");
+	}
+
+	public MapBehaviour(IntPtr pointer) : base(pointer) { }
+}

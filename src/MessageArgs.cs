@@ -1,0 +1,17 @@
+/*
+ * The game's native MessageArgs class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class MessageArgs : Il2CppSystem.Object
+{
+	static MessageArgs()
+	{
+		Il2CppClassPointerStore<MessageArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MessageArgs");
+	}
+
+	public MessageArgs(IntPtr pointer) : base(pointer) { }
+}

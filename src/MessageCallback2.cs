@@ -1,0 +1,17 @@
+/*
+ * The game's native MessageCallback2 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class MessageCallback2 : Il2CppSystem.Object
+{
+	static MessageCallback2()
+	{
+		Il2CppClassPointerStore<MessageCallback2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MessageCallback2");
+	}
+
+	public MessageCallback2(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeBackedObject2 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeBackedObject2 : Il2CppSystem.Object
+{
+	static NativeBackedObject2()
+	{
+		Il2CppClassPointerStore<NativeBackedObject2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeBackedObject2");
+	}
+
+	public NativeBackedObject2(IntPtr pointer) : base(pointer) { }
+}

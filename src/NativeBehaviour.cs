@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeBehaviour class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeBehaviour : UnityEngine.MonoBehaviour
+{
+	static NativeBehaviour()
+	{
+		Il2CppClassPointerStore<NativeBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeBehaviour");
+	}
+
+	public NativeBehaviour(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeCallbackHost class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeCallbackHost : Il2CppSystem.Object
+{
+	static NativeCallbackHost()
+	{
+		Il2CppClassPointerStore<NativeCallbackHost>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeCallbackHost");
+	}
+
+	public NativeCallbackHost(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeClassBinding10 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeClassBinding10 : Il2CppSystem.Object
+{
+	static NativeClassBinding10()
+	{
+		Il2CppClassPointerStore<NativeClassBinding10>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeClassBinding10");
+	}
+
+	public NativeClassBinding10(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeClassHandle class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeClassHandle : Il2CppSystem.Object
+{
+	static NativeClassHandle()
+	{
+		Il2CppClassPointerStore<NativeClassHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeClassHandle");
+	}
+
+	public NativeClassHandle(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeClassProxy24 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeClassProxy24 : Il2CppSystem.Object
+{
+	static NativeClassProxy24()
+	{
+		Il2CppClassPointerStore<NativeClassProxy24>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeClassProxy24");
+	}
+
+	public NativeClassProxy24(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeInvoker class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeInvoker : Il2CppSystem.Object
+{
+	static NativeInvoker()
+	{
+		Il2CppClassPointerStore<NativeInvoker>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeInvoker");
+	}
+
+	public NativeInvoker(IntPtr pointer) : base(pointer) { }
+}

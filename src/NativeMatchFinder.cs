@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeMatchFinder class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeMatchFinder : Il2CppSystem.Object
+{
+	static NativeMatchFinder()
+	{
+		Il2CppClassPointerStore<NativeMatchFinder>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeMatchFinder");
+	}
+
+	public NativeMatchFinder(IntPtr pointer) : base(pointer) { }
+}

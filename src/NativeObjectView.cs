@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeObjectView class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeObjectView : Il2CppSystem.Object
+{
+	static NativeObjectView()
+	{
+		Il2CppClassPointerStore<NativeObjectView>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeObjectView");
+	}
+
+	public NativeObjectView(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NativeProxy20 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NativeProxy20 : Il2CppSystem.Object
+{
+	static NativeProxy20()
+	{
+		Il2CppClassPointerStore<NativeProxy20>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeProxy20");
+	}
+
+	public NativeProxy20(IntPtr pointer) : base(pointer) { }
+}

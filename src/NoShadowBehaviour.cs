@@ -1,0 +1,17 @@
+/*
+ * The game's native NoShadowBehaviour class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NoShadowBehaviour : UnityEngine.MonoBehaviour
+{
+	static NoShadowBehaviour()
+	{
+		Il2CppClassPointerStore<NoShadowBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NoShadowBehaviour");
+	}
+
+	public NoShadowBehaviour(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native NodeProxy class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class NodeProxy : Il2CppSystem.Object
+{
+	static NodeProxy()
+	{
+		Il2CppClassPointerStore<NodeProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NodeProxy");
+	}
+
+	public NodeProxy(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native Notification2 class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class Notification2 : Il2CppSystem.Object
+{
+	static Notification2()
+	{
+		Il2CppClassPointerStore<Notification2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "Notification2");
+	}
+
+	public Notification2(IntPtr pointer) : base(pointer) { }
+}

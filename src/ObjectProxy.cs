@@ -1,0 +1,17 @@
+/*
+ * The game's native ObjectProxy class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ObjectProxy : Il2CppSystem.Object
+{
+	static ObjectProxy()
+	{
+		Il2CppClassPointerStore<ObjectProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ObjectProxy");
+	}
+
+	public ObjectProxy(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native OtherItemPayload class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class OtherItemPayload : Il2CppSystem.Object
+{
+	static OtherItemPayload()
+	{
+		Il2CppClassPointerStore<OtherItemPayload>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "OtherItemPayload");
+	}
+
+	public OtherItemPayload(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native PetBehaviour class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class PetBehaviour : UnityEngine.MonoBehaviour
+{
+	static PetBehaviour()
+	{
+		Il2CppClassPointerStore<PetBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PetBehaviour");
+	}
+
+	public PetBehaviour(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native PlainDoor class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class PlainDoor : UnityEngine.MonoBehaviour
+{
+	static PlainDoor()
+	{
+		Il2CppClassPointerStore<PlainDoor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlainDoor");
+	}
+
+	public PlainDoor(IntPtr pointer) : base(pointer) { }
+}

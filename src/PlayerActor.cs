@@ -1,0 +1,17 @@
+/*
+ * The game's native PlayerActor class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class PlayerActor : Il2CppSystem.Object
+{
+	static PlayerActor()
+	{
+		Il2CppClassPointerStore<PlayerActor>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerActor");
+	}
+
+	public PlayerActor(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native PlayerPhysics class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class PlayerPhysics : UnityEngine.MonoBehaviour
+{
+	static PlayerPhysics()
+	{
+		Il2CppClassPointerStore<PlayerPhysics>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerPhysics");
+	}
+
+	public PlayerPhysics(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native PlayerTask class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class PlayerTask : Il2CppSystem.Object
+{
+	static PlayerTask()
+	{
+		Il2CppClassPointerStore<PlayerTask>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerTask");
+	}
+
+	public PlayerTask(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native PoolablePlayer class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class PoolablePlayer : UnityEngine.MonoBehaviour
+{
+	static PoolablePlayer()
+	{
+		Il2CppClassPointerStore<PoolablePlayer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PoolablePlayer");
+	}
+
+	public PoolablePlayer(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native QuickChatSubmenu class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class QuickChatSubmenu : UnityEngine.MonoBehaviour
+{
+	static QuickChatSubmenu()
+	{
+		Il2CppClassPointerStore<QuickChatSubmenu>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "QuickChatSubmenu");
+	}
+
+	public QuickChatSubmenu(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native RecordArgs class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class RecordArgs : Il2CppSystem.Object
+{
+	static RecordArgs()
+	{
+		Il2CppClassPointerStore<RecordArgs>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RecordArgs");
+	}
+
+	public RecordArgs(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native RecordCallback class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class RecordCallback : Il2CppSystem.Object
+{
+	static RecordCallback()
+	{
+		Il2CppClassPointerStore<RecordCallback>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RecordCallback");
+	}
+
+	public RecordCallback(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native RecordCollection class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class RecordCollection : Il2CppSystem.Object
+{
+	static RecordCollection()
+	{
+		Il2CppClassPointerStore<RecordCollection>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RecordCollection");
+	}
+
+	public RecordCollection(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native RecordHandler class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class RecordHandler : UnityEngine.MonoBehaviour
+{
+	static RecordHandler()
+	{
+		Il2CppClassPointerStore<RecordHandler>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RecordHandler");
+	}
+
+	public RecordHandler(IntPtr pointer) : base(pointer) { }
+}

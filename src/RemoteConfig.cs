@@ -1,0 +1,17 @@
+/*
+ * The game's native RemoteConfig class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class RemoteConfig : Il2CppSystem.Object
+{
+	static RemoteConfig()
+	{
+		Il2CppClassPointerStore<RemoteConfig>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RemoteConfig");
+	}
+
+	public RemoteConfig(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native ResourcePool class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ResourcePool : Il2CppSystem.Object
+{
+	static ResourcePool()
+	{
+		Il2CppClassPointerStore<ResourcePool>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ResourcePool");
+	}
+
+	public ResourcePool(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native RuntimeObjectHandle class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class RuntimeObjectHandle : Il2CppSystem.Object
+{
+	static RuntimeObjectHandle()
+	{
+		Il2CppClassPointerStore<RuntimeObjectHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "RuntimeObjectHandle");
+	}
+
+	public RuntimeObjectHandle(IntPtr pointer) : base(pointer) { }
+}

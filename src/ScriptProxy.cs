@@ -1,0 +1,17 @@
+/*
+ * The game's native ScriptProxy class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class ScriptProxy : Il2CppSystem.Object
+{
+	static ScriptProxy()
+	{
+		Il2CppClassPointerStore<ScriptProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ScriptProxy");
+	}
+
+	public ScriptProxy(IntPtr pointer) : base(pointer) { }
+}

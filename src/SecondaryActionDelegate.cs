@@ -1,0 +1,17 @@
+/*
+ * The game's native SecondaryActionDelegate class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class SecondaryActionDelegate : Il2CppSystem.Object
+{
+	static SecondaryActionDelegate()
+	{
+		Il2CppClassPointerStore<SecondaryActionDelegate>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SecondaryActionDelegate");
+	}
+
+	public SecondaryActionDelegate(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native SenderHandle class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class SenderHandle : Il2CppSystem.Object
+{
+	static SenderHandle()
+	{
+		Il2CppClassPointerStore<SenderHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SenderHandle");
+	}
+
+	public SenderHandle(IntPtr pointer) : base(pointer) { }
+}

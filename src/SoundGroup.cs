@@ -1,0 +1,17 @@
+/*
+ * The game's native SoundGroup class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class SoundGroup : Il2CppSystem.Object
+{
+	static SoundGroup()
+	{
+		Il2CppClassPointerStore<SoundGroup>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SoundGroup");
+	}
+
+	public SoundGroup(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native SourceBadge class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class SourceBadge : Il2CppSystem.Object
+{
+	static SourceBadge()
+	{
+		Il2CppClassPointerStore<SourceBadge>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SourceBadge");
+	}
+
+	public SourceBadge(IntPtr pointer) : base(pointer) { }
+}

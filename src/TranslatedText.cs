@@ -1,0 +1,17 @@
+/*
+ * The game's native TranslatedText class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class TranslatedText : Il2CppSystem.Object
+{
+	static TranslatedText()
+	{
+		Il2CppClassPointerStore<TranslatedText>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TranslatedText");
+	}
+
+	public TranslatedText(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,17 @@
+/*
+ * The game's native UiElement class, which src/ names and no file of the first commit holds: the class binding and
+ * the pointer constructor that its users call.
+ */
+using System;
+using System.Runtime.InteropServices;
+using UnhollowerBaseLib;
+
+public class UiElement : Il2CppSystem.Object
+{
+	static UiElement()
+	{
+		Il2CppClassPointerStore<UiElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UiElement");
+	}
+
+	public UiElement(IntPtr pointer) : base(pointer) { }
+}
