@@ -16,7 +16,7 @@ public partial class CacheRecord : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         // One-slot argument buffer; a null array is passed as a zero pointer.
-        void* ptr = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(values) };
+        void* ptr = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(values) };
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LHKPLCKKEGD_Public_Void_ArrayOf_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
         // The native call fills intPtr only when it raises an error; that error is thrown here.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

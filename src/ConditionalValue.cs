@@ -15,5 +15,7 @@ namespace Conditionals
 		}
 
 		public ConditionalValue(IntPtr pointer) : base(pointer) { }
+
+		public ConditionalValue() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ConditionalValue<T>>.NativeClassPtr)) { }
 	}
 }

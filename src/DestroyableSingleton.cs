@@ -14,4 +14,6 @@ public class DestroyableSingleton<T> : UnityEngine.MonoBehaviour where T : Unity
 	}
 
 	public DestroyableSingleton(IntPtr pointer) : base(pointer) { }
+
+	public DestroyableSingleton() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr)) { }
 }

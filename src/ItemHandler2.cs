@@ -8,6 +8,7 @@
  */
 using System;
 using UnhollowerBaseLib;
+using Attributes = UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 using UnhollowerRuntimeLib;
 

@@ -97,7 +97,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		// One pointer slot for one argument: 1 * sizeof(void*) / sizeof(void*) is 1 for any
 		// pointer size, e.g. 1 * 8 / 8 = 1. The buffer is freed when the method returns.
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Invoked through the stored handle with no virtual lookup, so the same method runs
 		// whatever the runtime class is.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetContext_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
@@ -130,7 +130,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetTarget_Private_Void_ItemHandle2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -145,7 +145,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetSource_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -161,7 +161,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeProxy35.NativeMethodInfoPtr_RaiseContextChanged_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -208,7 +208,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeProxy35.NativeMethodInfoPtr_RaiseSourceChanged_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -223,7 +223,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetParent_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -239,7 +239,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetToken_Internal_Void_Nullable_1_NativeClassBinding24_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -298,7 +298,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeProxy35.NativeMethodInfoPtr_RaiseParentChanged_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -313,7 +313,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeProxy35.NativeMethodInfoPtr_RaiseOwnerChanged_Public_Virtual_Final_New_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -328,7 +328,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetOwner2_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -359,7 +359,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetHost_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -374,7 +374,7 @@ public partial class NativeProxy35 : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1 * sizeof(void*) / sizeof(void*)];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeProxy35.NativeMethodInfoPtr_SetScope_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

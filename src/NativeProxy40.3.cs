@@ -14,7 +14,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-public partial class NativeProxy40 : Il2CppSystem.Object
+public unsafe partial class NativeProxy40 : Il2CppSystem.Object
 {
     /// <summary>
     /// Returns the native title as a new managed string, read fresh from the native object on every

@@ -21,10 +21,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeReference2 GetFirstReference()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		// Passing (void**)0 as the argument array calls the native getter with no parameters.
 		// exceptionPtr receives the native exception object if the call threw.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMNPNJGKIHN_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMNPNJGKIHN_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		// This must run before the result is touched. If the native call threw, intPtr holds no
 		// usable object, and wrapping it would hide the error.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -52,7 +52,7 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetFirstReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		// This is a one-slot argument array on the stack holding the argument's native pointer. It
 		// only has to live until il2cpp_runtime_invoke returns, which happens before this method
 		// exits.
@@ -60,7 +60,7 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 		// This uses the plain conversion rather than the NotNull one applied to this, so a null
 		// reference is accepted and forwarded as a null pointer.
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JCJEOGJNGLG_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JCJEOGJNGLG_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		// Any exception from the native setter is rethrown here, so the method returns normally
 		// only when the native call completed.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -74,10 +74,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetSecondReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BGMBOGJPLKH_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BGMBOGJPLKH_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -89,8 +89,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeReference2 GetSecondReference()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FKKHJHHHMIA_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FKKHJHHHMIA_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		IntPtr intPtr2 = intPtr;
 		NativeReference2 result;
@@ -109,10 +109,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetFirstValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		// The native getter returns a value-type result, and il2cpp_runtime_invoke hands it back
 		// boxed.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CBAMHBIDGGN_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CBAMHBIDGGN_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// il2cpp_object_unbox gives a pointer to the struct data inside the box, and the
 		// dereference copies it out. The caller gets a copy, so changing it does not change the
@@ -128,8 +128,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetSecondValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HIDGDMEJAPJ_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HIDGDMEJAPJ_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -142,10 +142,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetThirdReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OJMCECILOMF_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OJMCECILOMF_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -157,10 +157,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetFourthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EPEPAHFLANL_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EPEPAHFLANL_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -171,10 +171,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetFifthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMJMPHALAJE_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FMJMPHALAJE_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -186,8 +186,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetThirdValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LPFNJPNMKGD_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LPFNJPNMKGD_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -196,8 +196,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetFourthValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KNKBFBACHIP_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KNKBFBACHIP_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -206,8 +206,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetFifthValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DBHCIDHBALP_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DBHCIDHBALP_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -220,8 +220,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeReference2 GetThirdReference()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HNPFFEPODGE_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HNPFFEPODGE_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		IntPtr intPtr2 = intPtr;
 		NativeReference2 result;
@@ -244,10 +244,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetSixthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NIHNEMPGHAN_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NIHNEMPGHAN_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -258,8 +258,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetSixthValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AMLMOIEEAIB_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AMLMOIEEAIB_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -272,8 +272,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetSeventhValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MDODBFHHMNE_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MDODBFHHMNE_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -285,10 +285,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetSeventhReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KLCNBNGENEE_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KLCNBNGENEE_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -299,10 +299,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetEighthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KLGBPFGKNPO_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_KLGBPFGKNPO_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -314,8 +314,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetEighthValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LNEGLAMOGLG_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LNEGLAMOGLG_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -327,10 +327,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetNinthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EADNACIPMOK_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EADNACIPMOK_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -342,8 +342,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeReference2 GetFourthReference()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JDLNNNNBDDP_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JDLNNNNBDDP_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		IntPtr intPtr2 = intPtr;
 		NativeReference2 result;
@@ -365,10 +365,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetTenthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GHNKAPNLNFB_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GHNKAPNLNFB_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -380,10 +380,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetEleventhReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HIJPCDAJACD_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HIJPCDAJACD_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -394,10 +394,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetTwelfthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MLGCBKBCKAK_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MLGCBKBCKAK_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -408,8 +408,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeReference2 GetFifthReference()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EAMCCBDPIEB_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EAMCCBDPIEB_Public_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		IntPtr intPtr2 = intPtr;
 		NativeReference2 result;
@@ -431,10 +431,10 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe void SetThirteenthReference(NativeReference2 reference)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
+		IntPtr exceptionPtr = IntPtr.Zero;
 		IntPtr* ptr = stackalloc IntPtr[1];
 		ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(reference);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BBMHJHKNHAM_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exceptionPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BBMHJHKNHAM_Public_Void_ININIFBFNNO_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -445,8 +445,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetNinthValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JOGEIEMBEHG_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_JOGEIEMBEHG_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -458,8 +458,8 @@ public partial class NativeProxy7 : Il2CppSystem.Object
 	public unsafe NativeValue GetTenthValue()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr exceptionPtr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LCPKDPDPJGD_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out exceptionPtr);
+		IntPtr exceptionPtr = IntPtr.Zero;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LCPKDPDPJGD_Public_ACIHIKBDNJB_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(NativeValue*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}

@@ -1,17 +1,11 @@
 /*
- * The game's native StaticElement class, which src/ names and no file of the first commit holds: the class binding and
- * the pointer constructor that its users call.
+ * The game's native StaticElement value type, which src/ names and no file of the first commit
+ * holds: its layout as the callers copy it.
  */
-using System;
 using System.Runtime.InteropServices;
-using UnhollowerBaseLib;
 
-public class StaticElement : Il2CppSystem.Object
+[StructLayout(LayoutKind.Sequential)]
+public struct StaticElement
 {
-	static StaticElement()
-	{
-		Il2CppClassPointerStore<StaticElement>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "StaticElement");
-	}
-
-	public StaticElement(IntPtr pointer) : base(pointer) { }
+	public long value;
 }

@@ -7,6 +7,7 @@
  */
 using System;
 using UnhollowerBaseLib;
+using Hazel;
 
 namespace InnerNet
 {

@@ -49,8 +49,19 @@ namespace Il2CppSystem
             return new Type(obj);
         }
 
-        public unsafe IntPtr TypeHandle => *(IntPtr*)(Pointer + NativeHost.Field(Il2CppClassPointerStore<Type>.NativeClassPtr, "_impl").Offset);
-        public string FullName => NativeHost.ClassOfType(TypeHandle)?.FullName;
+        public unsafe RuntimeTypeHandle TypeHandle => new RuntimeTypeHandle { value = *(IntPtr*)(Pointer + NativeHost.Field(Il2CppClassPointerStore<Type>.NativeClassPtr, "_impl").Offset) };
+        /// <summary>The type made from this generic definition with the given type arguments.</summary>
+        public unsafe Type MakeGenericType(Il2CppReferenceArray<Type> typeArguments)
+        {
+            var definition = NativeHost.ClassOfType(TypeHandle.value);
+            var names = new string[typeArguments.Length];
+            for (var i = 0; i < names.Length; i++) names[i] = typeArguments[i].FullName;
+            var made = NativeHost.Class(definition.Assembly, definition.Namespace, definition.Name + "[" + string.Join(",", names) + "]");
+            made.Parent ??= definition.Parent;
+            return internal_from_handle(made.TypeHandle);
+        }
+
+        public string FullName => NativeHost.ClassOfType(TypeHandle.value)?.FullName;
     }
 
     public class Delegate : Object
@@ -113,6 +124,7 @@ namespace Il2CppSystem
         public Func(IntPtr pointer) : base(pointer) { }
     }
 
+    public struct RuntimeTypeHandle { public IntPtr value; }
     public struct DateTime { public ulong dateData; }
     public struct DateTimeOffset { public DateTime m_dateTime; public short m_offsetMinutes; }
     public struct Guid { public int _a; public short _b, _c; public byte _d, _e, _f, _g, _h, _i, _j, _k; }
@@ -160,6 +172,15 @@ namespace Il2CppSystem.Reflection
     {
         static MethodInfo() => Il2CppClassPointerStore<MethodInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Reflection", "MethodInfo");
         public MethodInfo(IntPtr pointer) : base(pointer) { }
+
+        /// <summary>The method made from this generic definition with the given type arguments.</summary>
+        public MethodInfo MakeGenericMethod(Il2CppReferenceArray<Il2CppSystem.Type> typeArguments)
+        {
+            var handles = new IntPtr[typeArguments.Length];
+            for (var i = 0; i < handles.Length; i++) handles[i] = typeArguments[i].TypeHandle.value;
+            var made = NativeHost.MakeGeneric(IL2CPP.il2cpp_method_get_from_reflection(Pointer), handles);
+            return new MethodInfo(IL2CPP.il2cpp_method_get_object(made.Handle, IntPtr.Zero));
+        }
     }
 }
 

@@ -100,6 +100,7 @@ namespace Rewired
     {
         static UserDataStore() => Il2CppClassPointerStore<UserDataStore>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "UserDataStore");
         public UserDataStore(IntPtr pointer) : base(pointer) { }
+        public UserDataStore() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UserDataStore>.NativeClassPtr)) { }
     }
 
     public enum ControllerType

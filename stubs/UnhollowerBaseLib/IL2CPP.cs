@@ -24,6 +24,8 @@ namespace UnhollowerBaseLib
         public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) =>
             clazz == IntPtr.Zero ? IntPtr.Zero : NativeHost.Method(clazz, token).Handle;
 
+        public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => GetIl2CppMethodByToken(clazz, (int)token);
+
         /// <summary>A method found by its name, return type and argument types.</summary>
         public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes) =>
             clazz == IntPtr.Zero ? IntPtr.Zero : NativeHost.Method(clazz, $"{returnTypeName} {methodName}({string.Join(",", argTypes)})").Handle;

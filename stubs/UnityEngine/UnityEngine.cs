@@ -30,6 +30,7 @@ namespace UnityEngine
     {
         static MonoBehaviour() => Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "MonoBehaviour");
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+        public MonoBehaviour() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr)) { }
     }
 
     public class Transform : Component

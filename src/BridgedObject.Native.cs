@@ -1,0 +1,109 @@
+/*
+ * The native bindings of BridgedObject that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class BridgedObject
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_AEIMGDMPMPE_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AFDKCGLKODC_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AOMONBKMNLH_Internal_Void_Nullable_1_BFKALFFJEFO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_APNEILOHHJL_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BFBAKODOKBF_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BIHEFMFMKDB_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CAIMJCBDHNF_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CCCBLEOKDKJ_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CDKPEBDHKCE_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CHEPBMIOLBL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CIKJNLBGEOO_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CNDPMALBCJH_Internal_Void_Nullable_1_BFKALFFJEFO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CNOANMOJMEK_Internal_Void_Nullable_1_BFKALFFJEFO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DDJMOOOMMDN_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DJIGAPMOJFB_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EAFCKNJEKNJ_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ENKICIHNDAH_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FDNILCOIACP_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FPGOFBINEJM_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GHBMHAHCPHD_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GLGLAJLLJFL_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBEDNPKNKKM_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBFIJMDNCMD_Internal_Void_Nullable_1_BFKALFFJEFO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBGIAICAPCL_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HNJHJOGDLHI_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IHJOMHFPCKP_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IKBMDIMLJJE_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ILFGDDGICPE_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IMIMKEFBGPG_Internal_Void_Nullable_1_BFKALFFJEFO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IPJPAFJMJKE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JEHLPFDNBBC_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JHMLNPHEMND_Internal_Void_Nullable_1_BFKALFFJEFO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JJFNODOGHON_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JJIJEOABCOB_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LJOODIBJIMM_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LPPDLPKBBEK_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MPECKFGBBKH_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NFFLPBEIPMH_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NFKALFIIJCE_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ODIFLJEBEAE_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OHPADANKPPK_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PAFJMEGHKMC_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PAFOELKFCKG_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_POILOILNKIB_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+
+	static BridgedObject()
+	{
+		Il2CppClassPointerStore<BridgedObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BridgedObject");
+		NativeMethodInfoPtr_AEIMGDMPMPE_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "AEIMGDMPMPE_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_AFDKCGLKODC_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "AFDKCGLKODC_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_AOMONBKMNLH_Internal_Void_Nullable_1_BFKALFFJEFO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "AOMONBKMNLH_Internal_Void_Nullable_1_BFKALFFJEFO_0", null);
+		NativeMethodInfoPtr_APNEILOHHJL_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "APNEILOHHJL_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_BFBAKODOKBF_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "BFBAKODOKBF_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_BIHEFMFMKDB_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "BIHEFMFMKDB_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_CAIMJCBDHNF_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CAIMJCBDHNF_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_CCCBLEOKDKJ_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CCCBLEOKDKJ_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_CDKPEBDHKCE_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CDKPEBDHKCE_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_CHEPBMIOLBL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CHEPBMIOLBL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_CIKJNLBGEOO_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CIKJNLBGEOO_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_CNDPMALBCJH_Internal_Void_Nullable_1_BFKALFFJEFO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CNDPMALBCJH_Internal_Void_Nullable_1_BFKALFFJEFO_0", null);
+		NativeMethodInfoPtr_CNOANMOJMEK_Internal_Void_Nullable_1_BFKALFFJEFO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "CNOANMOJMEK_Internal_Void_Nullable_1_BFKALFFJEFO_0", null);
+		NativeMethodInfoPtr_DDJMOOOMMDN_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "DDJMOOOMMDN_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_DJIGAPMOJFB_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "DJIGAPMOJFB_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_EAFCKNJEKNJ_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "EAFCKNJEKNJ_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_ENKICIHNDAH_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "ENKICIHNDAH_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_FDNILCOIACP_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "FDNILCOIACP_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_FPGOFBINEJM_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "FPGOFBINEJM_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_GHBMHAHCPHD_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "GHBMHAHCPHD_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GLGLAJLLJFL_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "GLGLAJLLJFL_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_HBEDNPKNKKM_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "HBEDNPKNKKM_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_HBFIJMDNCMD_Internal_Void_Nullable_1_BFKALFFJEFO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "HBFIJMDNCMD_Internal_Void_Nullable_1_BFKALFFJEFO_0", null);
+		NativeMethodInfoPtr_HBGIAICAPCL_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "HBGIAICAPCL_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_HNJHJOGDLHI_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "HNJHJOGDLHI_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_IHJOMHFPCKP_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "IHJOMHFPCKP_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_IKBMDIMLJJE_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "IKBMDIMLJJE_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_ILFGDDGICPE_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "ILFGDDGICPE_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_IMIMKEFBGPG_Internal_Void_Nullable_1_BFKALFFJEFO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "IMIMKEFBGPG_Internal_Void_Nullable_1_BFKALFFJEFO_0", null);
+		NativeMethodInfoPtr_IPJPAFJMJKE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "IPJPAFJMJKE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JEHLPFDNBBC_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "JEHLPFDNBBC_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_JHMLNPHEMND_Internal_Void_Nullable_1_BFKALFFJEFO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "JHMLNPHEMND_Internal_Void_Nullable_1_BFKALFFJEFO_0", null);
+		NativeMethodInfoPtr_JJFNODOGHON_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "JJFNODOGHON_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_JJIJEOABCOB_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "JJIJEOABCOB_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_LJOODIBJIMM_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "LJOODIBJIMM_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_LPPDLPKBBEK_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "LPPDLPKBBEK_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_MPECKFGBBKH_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "MPECKFGBBKH_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_NFFLPBEIPMH_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "NFFLPBEIPMH_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_NFKALFIIJCE_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "NFKALFIIJCE_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_ODIFLJEBEAE_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "ODIFLJEBEAE_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_OHPADANKPPK_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "OHPADANKPPK_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_PAFJMEGHKMC_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "PAFJMEGHKMC_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_PAFOELKFCKG_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "PAFOELKFCKG_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_POILOILNKIB_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedObject>.NativeClassPtr, false, "POILOILNKIB_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+	}
+}

@@ -1,0 +1,108 @@
+/*
+ * The native bindings of CacheEntryProxy that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class CacheEntryProxy
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_AKEFOODMJKA_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_APENPHIGOHK_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AddListener_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AddWatcher_Private_Void_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DEMOIEAOLPA_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DJNAADGMFNN_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DNCLFICGLKC_Private_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EFHBJHNBDGD_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EMGJODFGOLG_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ENLAJKLKEAH_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetContext2_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetOwner2_Public_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetParent2_Public_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetSource_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetTarget_Public_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetTimestamp2_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HCFPFANFEHO_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HGPPPMOEIBG_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HandleChange_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JGGJLBAHGCN_Private_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JLMDOCCNHJJ_Internal_Void_Nullable_1_DOOOINFEFBI_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KDFMKEDBCEF_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LAFNNOGABLL_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LHMKLHGFDNI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LPEKHIMLIOM_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MEHAMKMIAEI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MJDIDFBKDGC_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NGFHKDLNHED_Private_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadMode3_Public_Virtual_Final_New_Nullable_1_NativeValue4_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_RemoveListener_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_RemoveWatcher_Private_Void_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetCreated_Private_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetExpiry_Private_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetLabel3_Private_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetLevel_Internal_Void_Nullable_1_NativeObjectView_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetMode_Internal_Void_Nullable_1_NativeObjectView_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetOwner2_Private_Void_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetPriority2_Internal_Void_Nullable_1_NativeObjectView_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetRank_Internal_Void_Nullable_1_NativeObjectView_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetStatus_Internal_Void_Nullable_1_NativeObjectView_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetUpdated_Private_Void_Nullable_1_DateTimeOffset_0;
+
+	static CacheEntryProxy()
+	{
+		Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CacheEntryProxy");
+		NativeMethodInfoPtr_AKEFOODMJKA_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "AKEFOODMJKA_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_APENPHIGOHK_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "APENPHIGOHK_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_AddListener_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "AddListener_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_AddWatcher_Private_Void_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "AddWatcher_Private_Void_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_DEMOIEAOLPA_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "DEMOIEAOLPA_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_DJNAADGMFNN_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "DJNAADGMFNN_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_DNCLFICGLKC_Private_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "DNCLFICGLKC_Private_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_EFHBJHNBDGD_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "EFHBJHNBDGD_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EMGJODFGOLG_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "EMGJODFGOLG_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_ENLAJKLKEAH_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "ENLAJKLKEAH_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_GetContext2_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "GetContext2_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GetOwner2_Public_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "GetOwner2_Public_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_GetParent2_Public_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "GetParent2_Public_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_GetSource_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "GetSource_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GetTarget_Public_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "GetTarget_Public_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_GetTimestamp2_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "GetTimestamp2_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_HCFPFANFEHO_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "HCFPFANFEHO_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_HGPPPMOEIBG_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "HGPPPMOEIBG_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_HandleChange_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "HandleChange_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_JGGJLBAHGCN_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "JGGJLBAHGCN_Private_Void_String_0", null);
+		NativeMethodInfoPtr_JLMDOCCNHJJ_Internal_Void_Nullable_1_DOOOINFEFBI_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "JLMDOCCNHJJ_Internal_Void_Nullable_1_DOOOINFEFBI_0", null);
+		NativeMethodInfoPtr_KDFMKEDBCEF_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "KDFMKEDBCEF_Public_String_0", null);
+		NativeMethodInfoPtr_LAFNNOGABLL_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "LAFNNOGABLL_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_LHMKLHGFDNI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "LHMKLHGFDNI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_LPEKHIMLIOM_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "LPEKHIMLIOM_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_MEHAMKMIAEI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "MEHAMKMIAEI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MJDIDFBKDGC_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "MJDIDFBKDGC_Public_String_0", null);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "Method_Public_Void_0", null);
+		NativeMethodInfoPtr_NGFHKDLNHED_Private_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "NGFHKDLNHED_Private_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_Notify_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "Notify_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_ReadMode3_Public_Virtual_Final_New_Nullable_1_NativeValue4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "ReadMode3_Public_Virtual_Final_New_Nullable_1_NativeValue4_0", null);
+		NativeMethodInfoPtr_RemoveListener_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "RemoveListener_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_RemoveWatcher_Private_Void_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "RemoveWatcher_Private_Void_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_SetCreated_Private_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetCreated_Private_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_SetExpiry_Private_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetExpiry_Private_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_SetLabel3_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetLabel3_Private_Void_String_0", null);
+		NativeMethodInfoPtr_SetLevel_Internal_Void_Nullable_1_NativeObjectView_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetLevel_Internal_Void_Nullable_1_NativeObjectView_0", null);
+		NativeMethodInfoPtr_SetMode_Internal_Void_Nullable_1_NativeObjectView_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetMode_Internal_Void_Nullable_1_NativeObjectView_0", null);
+		NativeMethodInfoPtr_SetOwner2_Private_Void_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetOwner2_Private_Void_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_SetPriority2_Internal_Void_Nullable_1_NativeObjectView_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetPriority2_Internal_Void_Nullable_1_NativeObjectView_0", null);
+		NativeMethodInfoPtr_SetRank_Internal_Void_Nullable_1_NativeObjectView_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetRank_Internal_Void_Nullable_1_NativeObjectView_0", null);
+		NativeMethodInfoPtr_SetStatus_Internal_Void_Nullable_1_NativeObjectView_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetStatus_Internal_Void_Nullable_1_NativeObjectView_0", null);
+		NativeMethodInfoPtr_SetUpdated_Private_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheEntryProxy>.NativeClassPtr, false, "SetUpdated_Private_Void_Nullable_1_DateTimeOffset_0", null);
+	}
+}
+
+public partial class CacheEntryProxy
+{
+	public CacheEntryProxy(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,117 @@
+/*
+ * The native bindings of CacheRecord that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class CacheRecord
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_ACCEECJGNJH_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AEBNJGPFPJG_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AFIMGKAAIEI_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BBIEFBAHMMB_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BDFPBKJKMHA_Public_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BFJCDOOMBGK_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BGLJEGHAMGK_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BIINHMKPOHO_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BLKBDPILIOO_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BOGMOMBMGFI_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BOHACDEDFKH_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CBGAMMCHPHB_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CBMCJPAMEDD_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_COAFCNMHJAL_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DBJPNJGJHEP_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DDNBNFGOMJC_Public_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EIAKGKGOKPL_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FIMHOLGDDOF_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GDBKFBCDFPB_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GEMOMLNJIIH_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GPHLDHEHPLO_Public_get_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HEJJFMCPPIG_Public_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IAOBCPEEOHK_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IBFAIFGPCJN_Public_get_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IIKLOLBOHEB_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IOHIBLLCBBJ_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IPDKGNOMDPD_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JFDLABOHAEK_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JHEMKPNENCK_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JMAIFHOOHMG_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KCHNEMLONIF_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KEDGEGBNJHP_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KHMNDJLMDGF_Public_set_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LACJEIFOJOP_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LEPBBCGJPJC_Public_set_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LHKPLCKKEGD_Public_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LOMIMLMCOBL_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NCAPJAIMMNM_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NGINEGHFPBK_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OCKMKKKHMKA_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OJNLLKOCDKJ_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMHLGLLHIFF_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OPBECEKOAMN_Public_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PAGAINOELDB_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PBNBBGIDIJI_Public_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PFMLEJKCIBK_Public_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PIJKPHILCLD_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PLIAANJGJAF_Public_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PNGBFECJHGI_Public_Void_Nullable_1_DateTimeOffset_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PPJPEMNCCMC_Public_Void_ArrayOf_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PPMBONAMDFC_Public_Void_EIJOJNODMKK_0;
+
+	static CacheRecord()
+	{
+		Il2CppClassPointerStore<CacheRecord>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CacheRecord");
+		NativeMethodInfoPtr_ACCEECJGNJH_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "ACCEECJGNJH_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_AEBNJGPFPJG_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "AEBNJGPFPJG_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_AFIMGKAAIEI_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "AFIMGKAAIEI_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_BBIEFBAHMMB_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BBIEFBAHMMB_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_BDFPBKJKMHA_Public_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BDFPBKJKMHA_Public_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_BFJCDOOMBGK_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BFJCDOOMBGK_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_BGLJEGHAMGK_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BGLJEGHAMGK_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_BIINHMKPOHO_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BIINHMKPOHO_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_BLKBDPILIOO_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BLKBDPILIOO_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_BOGMOMBMGFI_Public_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BOGMOMBMGFI_Public_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_BOHACDEDFKH_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "BOHACDEDFKH_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_CBGAMMCHPHB_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "CBGAMMCHPHB_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_CBMCJPAMEDD_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "CBMCJPAMEDD_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_COAFCNMHJAL_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "COAFCNMHJAL_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_DBJPNJGJHEP_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "DBJPNJGJHEP_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_DDNBNFGOMJC_Public_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "DDNBNFGOMJC_Public_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_EIAKGKGOKPL_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "EIAKGKGOKPL_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_FIMHOLGDDOF_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "FIMHOLGDDOF_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_GDBKFBCDFPB_Public_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "GDBKFBCDFPB_Public_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_GEMOMLNJIIH_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "GEMOMLNJIIH_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_GPHLDHEHPLO_Public_get_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "GPHLDHEHPLO_Public_get_ArrayOf_0", null);
+		NativeMethodInfoPtr_HEJJFMCPPIG_Public_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "HEJJFMCPPIG_Public_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_IAOBCPEEOHK_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "IAOBCPEEOHK_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_IBFAIFGPCJN_Public_get_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "IBFAIFGPCJN_Public_get_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_IIKLOLBOHEB_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "IIKLOLBOHEB_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_IOHIBLLCBBJ_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "IOHIBLLCBBJ_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_IPDKGNOMDPD_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "IPDKGNOMDPD_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_JFDLABOHAEK_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "JFDLABOHAEK_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_JHEMKPNENCK_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "JHEMKPNENCK_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_JMAIFHOOHMG_Public_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "JMAIFHOOHMG_Public_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_KCHNEMLONIF_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "KCHNEMLONIF_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_KEDGEGBNJHP_Public_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "KEDGEGBNJHP_Public_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_KHMNDJLMDGF_Public_set_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "KHMNDJLMDGF_Public_set_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_LACJEIFOJOP_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "LACJEIFOJOP_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_LEPBBCGJPJC_Public_set_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "LEPBBCGJPJC_Public_set_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_LHKPLCKKEGD_Public_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "LHKPLCKKEGD_Public_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_LOMIMLMCOBL_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "LOMIMLMCOBL_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_NCAPJAIMMNM_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "NCAPJAIMMNM_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_NGINEGHFPBK_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "NGINEGHFPBK_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_OCKMKKKHMKA_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "OCKMKKKHMKA_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_OJNLLKOCDKJ_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "OJNLLKOCDKJ_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_OMHLGLLHIFF_Public_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "OMHLGLLHIFF_Public_Void_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_OPBECEKOAMN_Public_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "OPBECEKOAMN_Public_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_PAGAINOELDB_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PAGAINOELDB_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_PBNBBGIDIJI_Public_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PBNBBGIDIJI_Public_ArrayOf_0", null);
+		NativeMethodInfoPtr_PFMLEJKCIBK_Public_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PFMLEJKCIBK_Public_EIJOJNODMKK_0", null);
+		NativeMethodInfoPtr_PIJKPHILCLD_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PIJKPHILCLD_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_PLIAANJGJAF_Public_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PLIAANJGJAF_Public_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_PNGBFECJHGI_Public_Void_Nullable_1_DateTimeOffset_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PNGBFECJHGI_Public_Void_Nullable_1_DateTimeOffset_0", null);
+		NativeMethodInfoPtr_PPJPEMNCCMC_Public_Void_ArrayOf_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PPJPEMNCCMC_Public_Void_ArrayOf_0", null);
+		NativeMethodInfoPtr_PPMBONAMDFC_Public_Void_EIJOJNODMKK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheRecord>.NativeClassPtr, false, "PPMBONAMDFC_Public_Void_EIJOJNODMKK_0", null);
+	}
+}

@@ -1,0 +1,105 @@
+/*
+ * The native bindings of CachedItem that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class CachedItem
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_AFJEBOKFNJF_Private_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AKKFCLOEENA_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BNKECAJMOPM_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CCDFJIHIEII_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CGJPHFCLEAD_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CIKJNLBGEOO_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CJFCEAIOOKJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CKCNGOPDMHP_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CMMEANHPPNJ_Private_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DAAFKMDNIHB_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DEMACIKDFDJ_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DHLEOJBDBBD_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DPCCMBIGKJF_Private_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EAHPDAOBPKA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ECJHFEFCEEC_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ELBODBCLDHK_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FECNPBFOKCI_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FFOMFOCKOHB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FMAAEKHFKIF_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GFCLOEDFIHC_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HAGKMBCFPAD_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HIOOFIKMGML_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HNBAJEPCDHO_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HNBGMJDPOAF_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IAEAIFOPGIN_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IAPNGMHKCIC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KKFALMEEEEB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LIHHGDMHJLI_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LNJKPOLPJKB_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MAAKGGHDKLP_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MGKKOPCBKGI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MJIJCHDEAMO_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NCNKBKEIHDM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NGFLNGCKHPI_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OEBKLEFOGEL_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OLHPJIJMJGL_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMPAEKIJDDO_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ONCDGLCMIDN_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PBNDEOICAIP_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PCBAMJLMMDG_Internal_Void_Nullable_1_BHGIDCKJECO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PDAFEBOKDLN_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PDEHKMFAPDL_Private_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_POBDKOMHKEK_Public_OHOPFOPPAJB_0;
+
+	static CachedItem()
+	{
+		Il2CppClassPointerStore<CachedItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CachedItem");
+		NativeMethodInfoPtr_AFJEBOKFNJF_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "AFJEBOKFNJF_Private_Void_String_0", null);
+		NativeMethodInfoPtr_AKKFCLOEENA_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "AKKFCLOEENA_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "BLFKNGNCMEG_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_BNKECAJMOPM_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "BNKECAJMOPM_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_CCDFJIHIEII_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CCDFJIHIEII_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_CGJPHFCLEAD_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CGJPHFCLEAD_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_CIKJNLBGEOO_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CIKJNLBGEOO_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_CJFCEAIOOKJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CJFCEAIOOKJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_CKCNGOPDMHP_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CKCNGOPDMHP_Public_String_0", null);
+		NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_CMMEANHPPNJ_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "CMMEANHPPNJ_Private_Void_String_0", null);
+		NativeMethodInfoPtr_DAAFKMDNIHB_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "DAAFKMDNIHB_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_DEMACIKDFDJ_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "DEMACIKDFDJ_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_DHLEOJBDBBD_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "DHLEOJBDBBD_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_DPCCMBIGKJF_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "DPCCMBIGKJF_Private_Void_String_0", null);
+		NativeMethodInfoPtr_EAHPDAOBPKA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "EAHPDAOBPKA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_ECJHFEFCEEC_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "ECJHFEFCEEC_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_ELBODBCLDHK_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "ELBODBCLDHK_Public_String_0", null);
+		NativeMethodInfoPtr_FECNPBFOKCI_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "FECNPBFOKCI_Public_String_0", null);
+		NativeMethodInfoPtr_FFOMFOCKOHB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "FFOMFOCKOHB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_FMAAEKHFKIF_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "FMAAEKHFKIF_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GFCLOEDFIHC_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "GFCLOEDFIHC_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HAGKMBCFPAD_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "HAGKMBCFPAD_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_HIOOFIKMGML_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "HIOOFIKMGML_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_HNBAJEPCDHO_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "HNBAJEPCDHO_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_HNBGMJDPOAF_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "HNBGMJDPOAF_Public_String_0", null);
+		NativeMethodInfoPtr_IAEAIFOPGIN_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "IAEAIFOPGIN_Public_String_0", null);
+		NativeMethodInfoPtr_IAPNGMHKCIC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "IAPNGMHKCIC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_KKFALMEEEEB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "KKFALMEEEEB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_LIHHGDMHJLI_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "LIHHGDMHJLI_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_LNJKPOLPJKB_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "LNJKPOLPJKB_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_MAAKGGHDKLP_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "MAAKGGHDKLP_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MGKKOPCBKGI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "MGKKOPCBKGI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MJIJCHDEAMO_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "MJIJCHDEAMO_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_NCNKBKEIHDM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "NCNKBKEIHDM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_NGFLNGCKHPI_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "NGFLNGCKHPI_Public_String_0", null);
+		NativeMethodInfoPtr_OEBKLEFOGEL_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "OEBKLEFOGEL_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_OLHPJIJMJGL_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "OLHPJIJMJGL_Public_String_0", null);
+		NativeMethodInfoPtr_OMPAEKIJDDO_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "OMPAEKIJDDO_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_ONCDGLCMIDN_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "ONCDGLCMIDN_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_PBNDEOICAIP_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "PBNDEOICAIP_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_PCBAMJLMMDG_Internal_Void_Nullable_1_BHGIDCKJECO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "PCBAMJLMMDG_Internal_Void_Nullable_1_BHGIDCKJECO_0", null);
+		NativeMethodInfoPtr_PDAFEBOKDLN_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "PDAFEBOKDLN_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_PDEHKMFAPDL_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "PDEHKMFAPDL_Private_Void_String_0", null);
+		NativeMethodInfoPtr_POBDKOMHKEK_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CachedItem>.NativeClassPtr, false, "POBDKOMHKEK_Public_OHOPFOPPAJB_0", null);
+	}
+}

@@ -1,0 +1,72 @@
+/*
+ * The native bindings of DualshockLightManager that its other files read and no file of the first
+ * commit declares: its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class DualshockLightManager
+{
+	internal static readonly IntPtr NativeFieldInfoPtr_FNFOIOIIMAI;
+	internal static readonly IntPtr NativeFieldInfoPtr_HCOGDPDHADA;
+	internal static readonly IntPtr NativeFieldInfoPtr_JNLLJCDLFBI;
+	internal static readonly IntPtr NativeFieldInfoPtr_KLIFNAJNMHE;
+	internal static readonly IntPtr NativeFieldInfoPtr_LOGHPCGPNPI;
+	internal static readonly IntPtr NativeMethodInfoPtr_ANMMNDMJFLF_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AllocateLight_Public_PPBKAPOECJM_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BAMAAGLEJFC_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BCFOHAAGMKN_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BDOHNCGCLKB_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BJJGKKBNPPM_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CCCKJBLFLMB_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_COGBNGCJOBH_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DDMMPOBFMDP_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DEAADFIBCMD_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DJAKCLDBMMF_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ECBGIFJHLDO_Public_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDIPNHDHPHJ_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EKPKPCMDDOF_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FDEIFEKCIGM_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FFHIEBHHFJL_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FMCOLGHALLO_Public_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Flash_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GDJBEMEBHMK_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GMGIOAPOJLJ_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GNILGPMIAJN_Public_PPBKAPOECJM_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GPFGLPHDEJO_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBGDOMGENKE_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBKCNPBDHFM_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HCBFCEDIJNA_Public_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HDNKFMDGKJN_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HHAPDBIAEHF_Public_PPBKAPOECJM_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HJIOCNFFCBB_Public_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HKBKACPFHNK_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HMPFGDKBEPE_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IGDJKEOFHCO_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IHGLBBJIGPK_Public_PPBKAPOECJM_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IMMHFBILMIP_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JFBKDAJINHM_Public_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JPELLEJKLIH_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KDLLBCDKCOH_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KGOLCDLOANL_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KOAMOBMPGIF_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KOOEILGBHBJ_Public_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LBPKLDHMMKI_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MDEGJGACFEI_Public_PPBKAPOECJM_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MGCHFDDIBMM_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NIKPMCHECGD_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NNMJOMAKGDG_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OCEBPOPALDC_Public_PPBKAPOECJM_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OEMADOGOKMK_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OFPGOOFOBEK_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OHNLDOCIBGG_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OIOHODIDBDO_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OLGGDPPAEFA_Private_Single_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OPCOOMKHDKI_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PGOJOIHLBPB_Public_Static_Void_Color_Single_AudioClip_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_POCHOJMGLAJ_Public_Void_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_BaseColor_Public_get_Color_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_set_BaseColor_Public_set_Void_Color_0;
+}

@@ -1,0 +1,17 @@
+/*
+ * The native bindings of KeyboardJoystick that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class KeyboardJoystick
+{
+	internal static readonly IntPtr NativeFieldInfoPtr_HIAALHBNPLJ;
+
+	static KeyboardJoystick()
+	{
+		Il2CppClassPointerStore<KeyboardJoystick>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "KeyboardJoystick");
+		NativeFieldInfoPtr_HIAALHBNPLJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyboardJoystick>.NativeClassPtr, "HIAALHBNPLJ");
+	}
+}

@@ -1,0 +1,128 @@
+/*
+ * The native bindings of ManagedProxy3 that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class ManagedProxy3
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_ADECFNFMFJI_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AEIMGDMPMPE_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AHOGLJBJBLE_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AMLOAOPHCGE_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ANPCLNNPJKB_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CEOKJGMADBP_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CMIFDDMIIAP_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CNOANMOJMEK_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DDAHFBMFOCA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DJIGAPMOJFB_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DPICKHGJIKM_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDLJHBILDDF_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ENCODLMDBBA_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FCDOOMDIAMN_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FHJBAMHNFJI_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FKNCEGPPHCH_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FPFCLBOBJHL_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GLEDNHHEPDN_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GNOBCKNNIOM_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HANEPHKIIOM_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HGNMPKIIICG_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HIINNDHFPPO_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HOKPKDLICAC_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IADPJELMDEE_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IMIMKEFBGPG_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JDCGGIFFOIC_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JDNFCPDOBLE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JHGANMCCPHK_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JHGOJJBLHIP_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JLMDOCCNHJJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JOOFKFJFKAN_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JPGEIDNDDEA_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KCGKAINEEFC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KEHMCKGPAHP_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KNHPPLNIPBF_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MBNHBKLLLGJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MCBPOEHEDBN_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MCNLPGIDCAO_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MHMPIJGLIPH_Internal_Void_Nullable_1_CCGNKNIDCHD_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MHNNFGECIOG_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MILOPHABCHP_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MLAGNGPNHAK_Private_set_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MONDDGPIBDL_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NFJFKMHFOHP_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OCGFPLPGNGE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OLIPGFPPFKB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OLLLGBEDHDM_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PHEJBBDPFLM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+
+	static ManagedProxy3()
+	{
+		Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ManagedProxy3");
+		NativeMethodInfoPtr_ADECFNFMFJI_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "ADECFNFMFJI_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_AEIMGDMPMPE_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "AEIMGDMPMPE_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_AHOGLJBJBLE_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "AHOGLJBJBLE_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_AMLOAOPHCGE_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "AMLOAOPHCGE_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_ANPCLNNPJKB_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "ANPCLNNPJKB_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "BLFKNGNCMEG_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_CEOKJGMADBP_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "CEOKJGMADBP_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_CMIFDDMIIAP_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "CMIFDDMIIAP_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_CNOANMOJMEK_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "CNOANMOJMEK_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_DDAHFBMFOCA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "DDAHFBMFOCA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_DJIGAPMOJFB_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "DJIGAPMOJFB_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_DPICKHGJIKM_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "DPICKHGJIKM_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EDLJHBILDDF_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "EDLJHBILDDF_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_ENCODLMDBBA_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "ENCODLMDBBA_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_FCDOOMDIAMN_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "FCDOOMDIAMN_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_FHJBAMHNFJI_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "FHJBAMHNFJI_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_FKNCEGPPHCH_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "FKNCEGPPHCH_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_FPFCLBOBJHL_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "FPFCLBOBJHL_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_GLEDNHHEPDN_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "GLEDNHHEPDN_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GNOBCKNNIOM_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "GNOBCKNNIOM_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_HANEPHKIIOM_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "HANEPHKIIOM_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_HGNMPKIIICG_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "HGNMPKIIICG_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_HIINNDHFPPO_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "HIINNDHFPPO_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HOKPKDLICAC_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "HOKPKDLICAC_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_IADPJELMDEE_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "IADPJELMDEE_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0", null);
+		NativeMethodInfoPtr_IMIMKEFBGPG_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "IMIMKEFBGPG_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_JDCGGIFFOIC_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JDCGGIFFOIC_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_JDNFCPDOBLE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JDNFCPDOBLE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JHGANMCCPHK_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JHGANMCCPHK_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JHGOJJBLHIP_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JHGOJJBLHIP_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JLMDOCCNHJJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JLMDOCCNHJJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_JOOFKFJFKAN_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JOOFKFJFKAN_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_JPGEIDNDDEA_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "JPGEIDNDDEA_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_KCGKAINEEFC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "KCGKAINEEFC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_KEHMCKGPAHP_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "KEHMCKGPAHP_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_KNHPPLNIPBF_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "KNHPPLNIPBF_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MBNHBKLLLGJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MBNHBKLLLGJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_MCBPOEHEDBN_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MCBPOEHEDBN_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MCNLPGIDCAO_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MCNLPGIDCAO_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MHMPIJGLIPH_Internal_Void_Nullable_1_CCGNKNIDCHD_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MHMPIJGLIPH_Internal_Void_Nullable_1_CCGNKNIDCHD_0", null);
+		NativeMethodInfoPtr_MHNNFGECIOG_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MHNNFGECIOG_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_MILOPHABCHP_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MILOPHABCHP_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_MLAGNGPNHAK_Private_set_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MLAGNGPNHAK_Private_set_Void_Object_0", null);
+		NativeMethodInfoPtr_MONDDGPIBDL_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "MONDDGPIBDL_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "Method_Public_Void_0", null);
+		NativeMethodInfoPtr_NFJFKMHFOHP_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "NFJFKMHFOHP_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_OCGFPLPGNGE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "OCGFPLPGNGE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_OLIPGFPPFKB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "OLIPGFPPFKB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_OLLLGBEDHDM_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "OLLLGBEDHDM_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_PHEJBBDPFLM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedProxy3>.NativeClassPtr, false, "PHEJBBDPFLM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+	}
+}
+
+public partial class ManagedProxy3
+{
+	public ManagedProxy3(IntPtr pointer) : base(pointer) { }
+}

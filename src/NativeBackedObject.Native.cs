@@ -1,0 +1,135 @@
+/*
+ * The native bindings of NativeBackedObject that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativeBackedObject
+{
+	internal static readonly IntPtr NativeFieldInfoPtr_AJFADGBHLIN;
+	internal static readonly IntPtr NativeFieldInfoPtr_ALCAIHFMLJO;
+	internal static readonly IntPtr NativeFieldInfoPtr_ALIOABNLCLG;
+	internal static readonly IntPtr NativeFieldInfoPtr_APGDCCCDGIE;
+	internal static readonly IntPtr NativeFieldInfoPtr_BJLCDGEMAJD;
+	internal static readonly IntPtr NativeFieldInfoPtr_BMMMKKDJNBN;
+	internal static readonly IntPtr NativeFieldInfoPtr_CLLJDIOILGB;
+	internal static readonly IntPtr NativeFieldInfoPtr_EGMMCPGAAGN;
+	internal static readonly IntPtr NativeFieldInfoPtr_FGFHKCHMLOK;
+	internal static readonly IntPtr NativeFieldInfoPtr_FHBOAAGNKME;
+	internal static readonly IntPtr NativeFieldInfoPtr_FHMMIANLLAK;
+	internal static readonly IntPtr NativeFieldInfoPtr_FMAGLNNOPDO;
+	internal static readonly IntPtr NativeFieldInfoPtr_GCNMMJBAOMH;
+	internal static readonly IntPtr NativeFieldInfoPtr_HFNFBAIDIIA;
+	internal static readonly IntPtr NativeFieldInfoPtr_IDJPPMLGODJ;
+	internal static readonly IntPtr NativeFieldInfoPtr_JAFKMDLKDFK;
+	internal static readonly IntPtr NativeFieldInfoPtr_KBNHMGHEBJM;
+	internal static readonly IntPtr NativeFieldInfoPtr_KDNNKLEECAP;
+	internal static readonly IntPtr NativeFieldInfoPtr_KOAEALGOCFN;
+	internal static readonly IntPtr NativeFieldInfoPtr_KODDBMJHMAE;
+	internal static readonly IntPtr NativeFieldInfoPtr_LKMPFDCOHKN;
+	internal static readonly IntPtr NativeFieldInfoPtr_MBNKNJGJHCB;
+	internal static readonly IntPtr NativeFieldInfoPtr_MFNONEGGMFP;
+	internal static readonly IntPtr NativeFieldInfoPtr_MLLAEBHBGMF;
+	internal static readonly IntPtr NativeFieldInfoPtr_MPIAMGIBEAI;
+	internal static readonly IntPtr NativeFieldInfoPtr_NBKPKAHLOMF;
+	internal static readonly IntPtr NativeFieldInfoPtr_NPCIPJFOPOB;
+	internal static readonly IntPtr NativeFieldInfoPtr_OKCPIKGELHC;
+	internal static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Void_InteropArgumentK_Object_ItemCallback6_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Attach_Public_Void_InteropArgumentK_Object_ItemCallback6_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Bind_Public_Void_NativeCallbackHost_Object_ObjectArgumentCallback_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CNLGHICFEEN_Public_Void_OHKCAMEDILN_Object_AIHELPDGOLF_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Calculate_Public_UInt64_NativeProxy30_Object_DataCallback_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Compute_Public_UInt64_NativeProxy30_Object_DataCallback_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Dispatch_Public_Void_NativeBehaviour_Object_PayloadCallback3_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDIJNAGNHGJ_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_UInt64_InteropObject2_Object_DataCallback2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FCJEDKJGNCC_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Find_Public_ResultValue_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GHOGHOJIBAH_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GKLKNPPGBNF_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GPDCONMPIFG_Public_EIJOJNODMKK_HPOEHOMGKEH_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetCapacity_Public_Int32_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GetCount_Public_Int32_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IELGCAPBNAC_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JJJOHEFKGGK_Public_Void_IGJPBGMIEFO_Object_MGCEPJGNLBO_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LCEBOEMAGGA_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LDNGDHKKEFE_Public_EIJOJNODMKK_HPOEHOMGKEH_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Lookup_Public_RuntimeObjectHandle_LookupKey_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Measure_Public_UInt64_InteropObject2_Object_DataCallback2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NANMALCLPGM_Public_Void_LAMHHPPHHJI_Object_MHEEBDGOODK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NJGJJDGAPBB_Public_UInt32_JHHIMDOJMFP_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NPHEBOPBHNG_Public_Int32_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NPHKEILIAJK_Public_Void_LAMHHPPHHJI_Object_MHEEBDGOODK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Notify_Public_Void_NativeCallbackHost_Object_ObjectArgumentCallback_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OPHKICGIPPJ_Public_Int32_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PGCLMCOBLHL_Public_EIJOJNODMKK_HPOEHOMGKEH_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Resolve_Public_ResultValue_RuntimeObjectHandle_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Sample_Public_UInt64_InteropObject2_Object_DataCallback2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_InteropArgumentK_Object_ItemCallback6_0;
+
+	static NativeBackedObject()
+	{
+		Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeBackedObject");
+		NativeFieldInfoPtr_AJFADGBHLIN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "AJFADGBHLIN");
+		NativeFieldInfoPtr_ALCAIHFMLJO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "ALCAIHFMLJO");
+		NativeFieldInfoPtr_ALIOABNLCLG = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "ALIOABNLCLG");
+		NativeFieldInfoPtr_APGDCCCDGIE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "APGDCCCDGIE");
+		NativeFieldInfoPtr_BJLCDGEMAJD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "BJLCDGEMAJD");
+		NativeFieldInfoPtr_BMMMKKDJNBN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "BMMMKKDJNBN");
+		NativeFieldInfoPtr_CLLJDIOILGB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "CLLJDIOILGB");
+		NativeFieldInfoPtr_EGMMCPGAAGN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "EGMMCPGAAGN");
+		NativeFieldInfoPtr_FGFHKCHMLOK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "FGFHKCHMLOK");
+		NativeFieldInfoPtr_FHBOAAGNKME = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "FHBOAAGNKME");
+		NativeFieldInfoPtr_FHMMIANLLAK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "FHMMIANLLAK");
+		NativeFieldInfoPtr_FMAGLNNOPDO = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "FMAGLNNOPDO");
+		NativeFieldInfoPtr_GCNMMJBAOMH = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "GCNMMJBAOMH");
+		NativeFieldInfoPtr_HFNFBAIDIIA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "HFNFBAIDIIA");
+		NativeFieldInfoPtr_IDJPPMLGODJ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "IDJPPMLGODJ");
+		NativeFieldInfoPtr_JAFKMDLKDFK = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "JAFKMDLKDFK");
+		NativeFieldInfoPtr_KBNHMGHEBJM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "KBNHMGHEBJM");
+		NativeFieldInfoPtr_KDNNKLEECAP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "KDNNKLEECAP");
+		NativeFieldInfoPtr_KOAEALGOCFN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "KOAEALGOCFN");
+		NativeFieldInfoPtr_KODDBMJHMAE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "KODDBMJHMAE");
+		NativeFieldInfoPtr_LKMPFDCOHKN = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "LKMPFDCOHKN");
+		NativeFieldInfoPtr_MBNKNJGJHCB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "MBNKNJGJHCB");
+		NativeFieldInfoPtr_MFNONEGGMFP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "MFNONEGGMFP");
+		NativeFieldInfoPtr_MLLAEBHBGMF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "MLLAEBHBGMF");
+		NativeFieldInfoPtr_MPIAMGIBEAI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "MPIAMGIBEAI");
+		NativeFieldInfoPtr_NBKPKAHLOMF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "NBKPKAHLOMF");
+		NativeFieldInfoPtr_NPCIPJFOPOB = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "NPCIPJFOPOB");
+		NativeFieldInfoPtr_OKCPIKGELHC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, "OKCPIKGELHC");
+		NativeMethodInfoPtr_Apply_Public_Void_InteropArgumentK_Object_ItemCallback6_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Apply_Public_Void_InteropArgumentK_Object_ItemCallback6_0", null);
+		NativeMethodInfoPtr_Attach_Public_Void_InteropArgumentK_Object_ItemCallback6_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Attach_Public_Void_InteropArgumentK_Object_ItemCallback6_0", null);
+		NativeMethodInfoPtr_Bind_Public_Void_NativeCallbackHost_Object_ObjectArgumentCallback_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Bind_Public_Void_NativeCallbackHost_Object_ObjectArgumentCallback_0", null);
+		NativeMethodInfoPtr_CNLGHICFEEN_Public_Void_OHKCAMEDILN_Object_AIHELPDGOLF_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "CNLGHICFEEN_Public_Void_OHKCAMEDILN_Object_AIHELPDGOLF_0", null);
+		NativeMethodInfoPtr_Calculate_Public_UInt64_NativeProxy30_Object_DataCallback_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Calculate_Public_UInt64_NativeProxy30_Object_DataCallback_0", null);
+		NativeMethodInfoPtr_Compute_Public_UInt64_NativeProxy30_Object_DataCallback_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Compute_Public_UInt64_NativeProxy30_Object_DataCallback_0", null);
+		NativeMethodInfoPtr_Dispatch_Public_Void_NativeBehaviour_Object_PayloadCallback3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Dispatch_Public_Void_NativeBehaviour_Object_PayloadCallback3_0", null);
+		NativeMethodInfoPtr_EDIJNAGNHGJ_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "EDIJNAGNHGJ_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0", null);
+		NativeMethodInfoPtr_Evaluate_Public_UInt64_InteropObject2_Object_DataCallback2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Evaluate_Public_UInt64_InteropObject2_Object_DataCallback2_0", null);
+		NativeMethodInfoPtr_FCJEDKJGNCC_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "FCJEDKJGNCC_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0", null);
+		NativeMethodInfoPtr_Find_Public_ResultValue_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Find_Public_ResultValue_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_GHOGHOJIBAH_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "GHOGHOJIBAH_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0", null);
+		NativeMethodInfoPtr_GKLKNPPGBNF_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "GKLKNPPGBNF_Public_Void_JDIPKBCLCND_Object_HKCKDMBONPP_0", null);
+		NativeMethodInfoPtr_GPDCONMPIFG_Public_EIJOJNODMKK_HPOEHOMGKEH_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "GPDCONMPIFG_Public_EIJOJNODMKK_HPOEHOMGKEH_0", null);
+		NativeMethodInfoPtr_GetCapacity_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "GetCapacity_Public_Int32_0", null);
+		NativeMethodInfoPtr_GetCount_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "GetCount_Public_Int32_0", null);
+		NativeMethodInfoPtr_IELGCAPBNAC_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "IELGCAPBNAC_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0", null);
+		NativeMethodInfoPtr_JJJOHEFKGGK_Public_Void_IGJPBGMIEFO_Object_MGCEPJGNLBO_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "JJJOHEFKGGK_Public_Void_IGJPBGMIEFO_Object_MGCEPJGNLBO_0", null);
+		NativeMethodInfoPtr_LCEBOEMAGGA_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "LCEBOEMAGGA_Public_Void_ONLIDHBODNJ_Object_EMEINHMHKAP_0", null);
+		NativeMethodInfoPtr_LDNGDHKKEFE_Public_EIJOJNODMKK_HPOEHOMGKEH_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "LDNGDHKKEFE_Public_EIJOJNODMKK_HPOEHOMGKEH_0", null);
+		NativeMethodInfoPtr_Lookup_Public_RuntimeObjectHandle_LookupKey_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Lookup_Public_RuntimeObjectHandle_LookupKey_0", null);
+		NativeMethodInfoPtr_Measure_Public_UInt64_InteropObject2_Object_DataCallback2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Measure_Public_UInt64_InteropObject2_Object_DataCallback2_0", null);
+		NativeMethodInfoPtr_NANMALCLPGM_Public_Void_LAMHHPPHHJI_Object_MHEEBDGOODK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "NANMALCLPGM_Public_Void_LAMHHPPHHJI_Object_MHEEBDGOODK_0", null);
+		NativeMethodInfoPtr_NJGJJDGAPBB_Public_UInt32_JHHIMDOJMFP_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "NJGJJDGAPBB_Public_UInt32_JHHIMDOJMFP_0", null);
+		NativeMethodInfoPtr_NPHEBOPBHNG_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "NPHEBOPBHNG_Public_Int32_0", null);
+		NativeMethodInfoPtr_NPHKEILIAJK_Public_Void_LAMHHPPHHJI_Object_MHEEBDGOODK_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "NPHKEILIAJK_Public_Void_LAMHHPPHHJI_Object_MHEEBDGOODK_0", null);
+		NativeMethodInfoPtr_Notify_Public_Void_NativeCallbackHost_Object_ObjectArgumentCallback_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Notify_Public_Void_NativeCallbackHost_Object_ObjectArgumentCallback_0", null);
+		NativeMethodInfoPtr_OPHKICGIPPJ_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "OPHKICGIPPJ_Public_Int32_0", null);
+		NativeMethodInfoPtr_PGCLMCOBLHL_Public_EIJOJNODMKK_HPOEHOMGKEH_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "PGCLMCOBLHL_Public_EIJOJNODMKK_HPOEHOMGKEH_0", null);
+		NativeMethodInfoPtr_Resolve_Public_ResultValue_RuntimeObjectHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Resolve_Public_ResultValue_RuntimeObjectHandle_0", null);
+		NativeMethodInfoPtr_Sample_Public_UInt64_InteropObject2_Object_DataCallback2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Sample_Public_UInt64_InteropObject2_Object_DataCallback2_0", null);
+		NativeMethodInfoPtr_Update_Public_Void_InteropArgumentK_Object_ItemCallback6_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBackedObject>.NativeClassPtr, false, "Update_Public_Void_InteropArgumentK_Object_ItemCallback6_0", null);
+	}
+}

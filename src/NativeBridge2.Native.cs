@@ -1,0 +1,107 @@
+/*
+ * The native bindings of NativeBridge2 that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativeBridge2
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_AJPFMJOMLOO_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AOLLBMOKGCB_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CBAIPJNFHGJ_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CECBIHGDHCH_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CJFCEAIOOKJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CLMGIKOFMGM_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DMKGPFGONCM_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DNBFEGFCOOD_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDLJHBILDDF_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EMAMLMMJKPN_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GAGCOBFNNFO_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JGMAPOMEPNG_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JINBMPKIAFN_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KMIBHCFFHDD_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LAFNNOGABLL_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MLHGKCBEMJN_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MOIBOOKGDBN_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NAEAKJKPHHP_Internal_Void_Nullable_1_ILLFHFHHNED_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NFGDFLDOPNP_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetAlignment_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetAnchor2_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetDirection_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetOpacity2_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetPadding_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetScale2_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_SetSpacing_Internal_Void_Nullable_1_NativeRecord15_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_add_Changed_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_add_Updated_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Caption_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Description_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Footer_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Heading_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Hint_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Label_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Subtitle_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Summary_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_get_Tooltip_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_remove_Changed_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_remove_Updated_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_set_Caption_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_set_Hint_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_set_Label_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_set_Summary_Public_Void_String_0;
+
+	static NativeBridge2()
+	{
+		Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeBridge2");
+		NativeMethodInfoPtr_AJPFMJOMLOO_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "AJPFMJOMLOO_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_AOLLBMOKGCB_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "AOLLBMOKGCB_Public_String_0", null);
+		NativeMethodInfoPtr_CBAIPJNFHGJ_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "CBAIPJNFHGJ_Public_Void_String_0", null);
+		NativeMethodInfoPtr_CECBIHGDHCH_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "CECBIHGDHCH_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_CJFCEAIOOKJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "CJFCEAIOOKJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_CLMGIKOFMGM_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "CLMGIKOFMGM_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_DMKGPFGONCM_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "DMKGPFGONCM_Public_Void_String_0", null);
+		NativeMethodInfoPtr_DNBFEGFCOOD_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "DNBFEGFCOOD_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_EDKGKIHCDNJ_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "EDKGKIHCDNJ_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_EDLJHBILDDF_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "EDLJHBILDDF_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_EMAMLMMJKPN_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "EMAMLMMJKPN_Public_String_0", null);
+		NativeMethodInfoPtr_GAGCOBFNNFO_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "GAGCOBFNNFO_Public_String_0", null);
+		NativeMethodInfoPtr_JGMAPOMEPNG_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "JGMAPOMEPNG_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_JINBMPKIAFN_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "JINBMPKIAFN_Public_Void_String_0", null);
+		NativeMethodInfoPtr_KMIBHCFFHDD_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "KMIBHCFFHDD_Public_String_0", null);
+		NativeMethodInfoPtr_LAFNNOGABLL_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "LAFNNOGABLL_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_MLHGKCBEMJN_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "MLHGKCBEMJN_Public_Void_String_0", null);
+		NativeMethodInfoPtr_MOIBOOKGDBN_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "MOIBOOKGDBN_Public_Void_String_0", null);
+		NativeMethodInfoPtr_NAEAKJKPHHP_Internal_Void_Nullable_1_ILLFHFHHNED_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "NAEAKJKPHHP_Internal_Void_Nullable_1_ILLFHFHHNED_0", null);
+		NativeMethodInfoPtr_NFGDFLDOPNP_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "NFGDFLDOPNP_Public_Void_String_0", null);
+		NativeMethodInfoPtr_OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_SetAlignment_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetAlignment_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_SetAnchor2_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetAnchor2_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_SetDirection_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetDirection_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_SetOpacity2_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetOpacity2_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_SetPadding_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetPadding_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_SetScale2_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetScale2_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_SetSpacing_Internal_Void_Nullable_1_NativeRecord15_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "SetSpacing_Internal_Void_Nullable_1_NativeRecord15_0", null);
+		NativeMethodInfoPtr_add_Changed_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "add_Changed_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_add_Updated_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "add_Updated_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_get_Caption_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Caption_Public_String_0", null);
+		NativeMethodInfoPtr_get_Description_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Description_Public_String_0", null);
+		NativeMethodInfoPtr_get_Footer_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Footer_Public_String_0", null);
+		NativeMethodInfoPtr_get_Heading_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Heading_Public_String_0", null);
+		NativeMethodInfoPtr_get_Hint_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Hint_Public_String_0", null);
+		NativeMethodInfoPtr_get_Label_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Label_Public_String_0", null);
+		NativeMethodInfoPtr_get_Subtitle_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Subtitle_Public_String_0", null);
+		NativeMethodInfoPtr_get_Summary_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Summary_Public_String_0", null);
+		NativeMethodInfoPtr_get_Tooltip_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "get_Tooltip_Public_String_0", null);
+		NativeMethodInfoPtr_remove_Changed_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "remove_Changed_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_remove_Updated_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "remove_Updated_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_set_Caption_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "set_Caption_Public_Void_String_0", null);
+		NativeMethodInfoPtr_set_Hint_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "set_Hint_Public_Void_String_0", null);
+		NativeMethodInfoPtr_set_Label_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "set_Label_Public_Void_String_0", null);
+		NativeMethodInfoPtr_set_Summary_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeBridge2>.NativeClassPtr, false, "set_Summary_Public_Void_String_0", null);
+	}
+}

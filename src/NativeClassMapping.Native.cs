@@ -1,0 +1,41 @@
+/*
+ * The native bindings of NativeClassMapping that its other files read and no file of the first
+ * commit declares: its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial struct NativeClassMapping
+{
+	internal static readonly IntPtr NativeFieldInfoPtr_BCNPDFLNNJL;
+	internal static readonly IntPtr NativeFieldInfoPtr_CAHAAOCIMJG;
+	internal static readonly IntPtr NativeFieldInfoPtr_FAKPLDLAKJD;
+	internal static readonly IntPtr NativeFieldInfoPtr_LJIFNBEBFFM;
+	internal static readonly IntPtr NativeMethodInfoPtr_BBFAPEABCPE_Public_set_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BDDDMLKNDMF_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CIEFBBCHHPF_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CKDBLFHMEGO_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EAIDLCEHKAO_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Void_HPOEHOMGKEH_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GGICDHMHKBO_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBMNIOJPJPD_Public_set_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HDBDBGGLEEE_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HEODCFPKAGK_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HKDMDPEILCC_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HNIAKBHKCCC_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IBDDHIGEOFP_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_INEFDBAMOOE_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JDCGGIFFOIC_Public_Void_HPOEHOMGKEH_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JGHKGKLADCG_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KAHJIBPDOPE_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LLGIPGMOLOB_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LOAGOKHGEFN_Public_set_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MGHOJFKMDBI_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NMNKJPAGOPF_Public_Void_EIJOJNODMKK_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NOBJALIDNKB_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMENMHGFGMI_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PAEKBBKKPLD_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PMMCEDNFCLN_Public_Virtual_Final_New_Void_0;
+}

@@ -1,0 +1,51 @@
+/*
+ * The native bindings of NativeClassProxy20 that its other files read and no file of the first
+ * commit declares: its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial struct NativeClassProxy20
+{
+	internal static readonly IntPtr NativeFieldInfoPtr_BCNPDFLNNJL;
+	internal static readonly IntPtr NativeFieldInfoPtr_CDCBHGACIOJ;
+	internal static readonly IntPtr NativeFieldInfoPtr_FAKPLDLAKJD;
+	internal static readonly IntPtr NativeFieldInfoPtr_HLGDOKIBFHP;
+	internal static readonly IntPtr NativeMethodInfoPtr_ABDKDDMIOJP_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ACNOCNAJBAB_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AGMAHPONKNE_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BBFAPEABCPE_Public_set_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BMLBCBHMKKA_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BOGMOMBMGFI_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CNDPMALBCJH_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DKPAOPJFNJJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Public_Void_ADBGBBDKDFE_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDLJHBILDDF_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EMAEJLIKBII_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FHLAMOGGDNE_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FNGNIABOHDL_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FNKCPNIPCLB_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GAPBDJGDIAD_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GPDDPFCFDFH_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HEPGLKDMMOP_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IDEDLGLGDOD_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IJEAGONAAHL_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IKFAFNKKDGA_Public_set_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JABFHPGNBGC_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LDEGFKHFGDD_Public_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LJMLIECKPCK_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MAKKHJLJLMB_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MKMDKKDHILO_Public_Void_ADBGBBDKDFE_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NBKAMGDFPJP_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NGDLAMBJNGI_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OCPHCAHLBFM_Public_Void_ADBGBBDKDFE_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OFHCHBLPADN_Public_Virtual_Final_New_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OIFBOHJPBKI_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMEPGCIGGIN_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMHLGLLHIFF_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PCNHGFLFPCC_Public_set_Void_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PFNILDELDIK_Public_Void_PNMINDHPINL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PLNNDNGDBBA_Public_Void_PNMINDHPINL_0;
+}

@@ -1,0 +1,45 @@
+/*
+ * The native bindings of NativeClassWrapper2 that its other files read and no file of the first
+ * commit declares: its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial struct NativeClassWrapper2
+{
+	internal static readonly IntPtr NativeFieldInfoPtr_AGLJAACPBNF;
+	internal static readonly IntPtr NativeFieldInfoPtr_AHBBFDKMCLD;
+	internal static readonly IntPtr NativeFieldInfoPtr_BCNPDFLNNJL;
+	internal static readonly IntPtr NativeFieldInfoPtr_JGMPKAOFNPG;
+	internal static readonly IntPtr NativeFieldInfoPtr_PJNNJLJOFDM;
+	internal static readonly IntPtr NativeMethodInfoPtr_ANKAGKEJPDE_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AOLPPEIOFKC_Public_get_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_APEKFHEPLBI_Public_Virtual_Final_New_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BBGBCFDHPLI_Public_get_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BKMPFDEDIHM_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DGBNBMIFGNB_Public_Virtual_Final_New_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DJLEDLIICPH_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EFFEJILHDAN_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FDJACFAFPHE_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FNCJMMHDFDG_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GAGCOBFNNFO_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GBLBIELCJDC_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GKFAOJGHFLA_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GKIBHMOEPGD_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IFDFEJMBMML_Public_get_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JJKJLCONODD_Public_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KADLDFIBHLH_Public_Virtual_Final_New_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LGJNOHMALBL_Public_Virtual_Final_New_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LHMDLANNPJN_Public_Virtual_Final_New_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LIALFJCECGI_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LKJBHGEJCFO_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LNBFOICDEDB_Public_String_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MAOIMMBIPIA_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MJNNFKNOAHB_Public_Virtual_Final_New_get_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NELBAAAKEIP_Public_Virtual_Final_New_IntPtr_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NOAGCBKHILK_Public_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OBCNFIJPJNI_Public_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OELKFCBDPML_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OPHDGOGLOFJ_Public_get_JFDMMPHCEDG_0;
+}

@@ -1,0 +1,160 @@
+/*
+ * The native bindings of NativeObjectWrapper2 that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativeObjectWrapper2
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_ABOMNDLICEC_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ACFOMAGGMDA_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AFAAGOCBIBK_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AHAFJEBNBJC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AIAFOOJGHMM_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AJEAJEMMGNI_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ANPCLNNPJKB_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AOOBLNEDHBC_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BBJGCJCKKPC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BEFAHJCHFEB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BHNGGNABONE_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BLCJFEALNGH_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CFMHEKCANCD_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CGJPHFCLEAD_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CMEMHPDABKN_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CMLGPGAFILL_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CPKDECNDHOK_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DAJNEOLKCFN_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DGDKBKMMHDB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DGIKMNDBLJI_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DKPAOPJFNJJ_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DNBFEGFCOOD_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DOJJPFGMKOG_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EEHJPGJJHPJ_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FFIAEIHKGBB_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FFOMFOCKOHB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FNPACFDKOCM_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GFCLOEDFIHC_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GINKMLOMMJE_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GKBOCCFKAKK_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GLFBCFNCGPK_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HEMHJNEGNIG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HGFFNGBJDAC_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HJEJGAEMJEO_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HMGLEEMGHOM_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HNBAJEPCDHO_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HOKPKDLICAC_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IAFAJKCIOFI_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IBAONMBMOHC_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IDNKGNJFGME_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IHFMOBMPAHE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IIHKMJHIHAL_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IKHJMEOIKOH_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JJLINEMCDKG_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JLDLFMNMMMN_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KEHPIDKKJNN_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KFLCNHFDJPO_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KNHPPLNIPBF_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LCMCBNCIPBN_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LEMBFLGEKDL_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MFFKBMOBPMG_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MLAGNGPNHAK_Private_set_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NAEAKJKPHHP_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NANFPDPCEOM_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NGOLPDMJEDJ_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NNAPLIGECLC_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OBCNFIJPJNI_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OIHADMDLHCA_Internal_Void_Nullable_1_BFHLGMDDFHL_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PBPMAGDENDP_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PDIDBOFPCMI_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PGGKMFFCKAM_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PGJIICCJNEL_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PINKKNHDCAG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PNFCLMALEDD_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PPDAODOHANJ_Private_Void_Object_0;
+
+	static NativeObjectWrapper2()
+	{
+		Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeObjectWrapper2");
+		NativeMethodInfoPtr_ABOMNDLICEC_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "ABOMNDLICEC_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_ACFOMAGGMDA_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "ACFOMAGGMDA_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_AFAAGOCBIBK_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "AFAAGOCBIBK_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_AHAFJEBNBJC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "AHAFJEBNBJC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_AIAFOOJGHMM_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "AIAFOOJGHMM_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_AJEAJEMMGNI_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "AJEAJEMMGNI_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_ANPCLNNPJKB_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "ANPCLNNPJKB_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_AOOBLNEDHBC_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "AOOBLNEDHBC_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_BBJGCJCKKPC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "BBJGCJCKKPC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_BEFAHJCHFEB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "BEFAHJCHFEB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_BHNGGNABONE_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "BHNGGNABONE_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_BLCJFEALNGH_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "BLCJFEALNGH_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_CFMHEKCANCD_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "CFMHEKCANCD_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_CGJPHFCLEAD_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "CGJPHFCLEAD_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "CLNEMCDOCND_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_CMEMHPDABKN_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "CMEMHPDABKN_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_CMLGPGAFILL_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "CMLGPGAFILL_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_CPKDECNDHOK_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "CPKDECNDHOK_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_DAJNEOLKCFN_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "DAJNEOLKCFN_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_DGDKBKMMHDB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "DGDKBKMMHDB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_DGIKMNDBLJI_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "DGIKMNDBLJI_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_DKPAOPJFNJJ_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "DKPAOPJFNJJ_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_DNBFEGFCOOD_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "DNBFEGFCOOD_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_DOJJPFGMKOG_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "DOJJPFGMKOG_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_EEHJPGJJHPJ_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "EEHJPGJJHPJ_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_FFIAEIHKGBB_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "FFIAEIHKGBB_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_FFOMFOCKOHB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "FFOMFOCKOHB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_FNPACFDKOCM_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "FNPACFDKOCM_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_GFCLOEDFIHC_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "GFCLOEDFIHC_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GINKMLOMMJE_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "GINKMLOMMJE_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GKBOCCFKAKK_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "GKBOCCFKAKK_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GLFBCFNCGPK_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "GLFBCFNCGPK_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_HEMHJNEGNIG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HEMHJNEGNIG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HGFFNGBJDAC_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HGFFNGBJDAC_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_HJEJGAEMJEO_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HJEJGAEMJEO_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HMGLEEMGHOM_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HMGLEEMGHOM_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_HNBAJEPCDHO_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HNBAJEPCDHO_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_HOKPKDLICAC_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "HOKPKDLICAC_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_IAFAJKCIOFI_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IAFAJKCIOFI_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_IBAONMBMOHC_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IBAONMBMOHC_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_IDNKGNJFGME_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IDNKGNJFGME_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0", null);
+		NativeMethodInfoPtr_IHFMOBMPAHE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IHFMOBMPAHE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_IIHKMJHIHAL_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IIHKMJHIHAL_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_IKHJMEOIKOH_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "IKHJMEOIKOH_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JJLINEMCDKG_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "JJLINEMCDKG_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JLDLFMNMMMN_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "JLDLFMNMMMN_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_KEHPIDKKJNN_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "KEHPIDKKJNN_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_KFLCNHFDJPO_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "KFLCNHFDJPO_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_KNHPPLNIPBF_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "KNHPPLNIPBF_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_LCMCBNCIPBN_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "LCMCBNCIPBN_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_LEMBFLGEKDL_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "LEMBFLGEKDL_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_MFFKBMOBPMG_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "MFFKBMOBPMG_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_MLAGNGPNHAK_Private_set_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "MLAGNGPNHAK_Private_set_Void_Object_0", null);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "Method_Public_Void_0", null);
+		NativeMethodInfoPtr_NAEAKJKPHHP_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "NAEAKJKPHHP_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_NANFPDPCEOM_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "NANFPDPCEOM_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_NGOLPDMJEDJ_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "NGOLPDMJEDJ_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_NNAPLIGECLC_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "NNAPLIGECLC_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_OBCNFIJPJNI_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "OBCNFIJPJNI_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_OIHADMDLHCA_Internal_Void_Nullable_1_BFHLGMDDFHL_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "OIHADMDLHCA_Internal_Void_Nullable_1_BFHLGMDDFHL_0", null);
+		NativeMethodInfoPtr_OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_PBPMAGDENDP_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PBPMAGDENDP_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_PDIDBOFPCMI_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PDIDBOFPCMI_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_PGGKMFFCKAM_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PGGKMFFCKAM_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_PGJIICCJNEL_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PGJIICCJNEL_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_PINKKNHDCAG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PINKKNHDCAG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_PNFCLMALEDD_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PNFCLMALEDD_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_PPDAODOHANJ_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectWrapper2>.NativeClassPtr, false, "PPDAODOHANJ_Private_Void_Object_0", null);
+	}
+}
+
+public partial class NativeObjectWrapper2
+{
+	public NativeObjectWrapper2(IntPtr pointer) : base(pointer) { }
+}

@@ -1,0 +1,59 @@
+/*
+ * The native bindings of NativeProxy38 that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativeProxy38
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_BMNCPELKLIG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DEMOIEAOLPA_Internal_Void_Nullable_1_ONGGKJCFPMN_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DFJKDJBLAAE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Internal_Void_Nullable_1_ONGGKJCFPMN_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDLJHBILDDF_Internal_Void_Nullable_1_ONGGKJCFPMN_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FCDAACGLIOM_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FKBDDJHGFEG_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GPEHGFAOECD_Internal_Void_Nullable_1_ONGGKJCFPMN_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HBAAIBGNMLH_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IDNKGNJFGME_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IHFMOBMPAHE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IKCHFNNLPML_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JFFFCHNIOOI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JPKNLDPGOEE_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KNHPPLNIPBF_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MAAKGGHDKLP_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NKNHJKCLHIJ_Internal_Void_Nullable_1_ONGGKJCFPMN_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OFFPGEDAHAL_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMPPOIGGLPA_Internal_Void_Nullable_1_ONGGKJCFPMN_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PBCDICKDOGB_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PDJMNJADCJM_Public_Virtual_Final_New_Void_Object_0;
+
+	static NativeProxy38()
+	{
+		Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeProxy38");
+		NativeMethodInfoPtr_BMNCPELKLIG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "BMNCPELKLIG_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_DEMOIEAOLPA_Internal_Void_Nullable_1_ONGGKJCFPMN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "DEMOIEAOLPA_Internal_Void_Nullable_1_ONGGKJCFPMN_0", null);
+		NativeMethodInfoPtr_DFJKDJBLAAE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "DFJKDJBLAAE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EDKGKIHCDNJ_Internal_Void_Nullable_1_ONGGKJCFPMN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "EDKGKIHCDNJ_Internal_Void_Nullable_1_ONGGKJCFPMN_0", null);
+		NativeMethodInfoPtr_EDLJHBILDDF_Internal_Void_Nullable_1_ONGGKJCFPMN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "EDLJHBILDDF_Internal_Void_Nullable_1_ONGGKJCFPMN_0", null);
+		NativeMethodInfoPtr_FCDAACGLIOM_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "FCDAACGLIOM_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_FKBDDJHGFEG_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "FKBDDJHGFEG_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GPEHGFAOECD_Internal_Void_Nullable_1_ONGGKJCFPMN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "GPEHGFAOECD_Internal_Void_Nullable_1_ONGGKJCFPMN_0", null);
+		NativeMethodInfoPtr_HBAAIBGNMLH_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "HBAAIBGNMLH_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_IDNKGNJFGME_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "IDNKGNJFGME_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_IHFMOBMPAHE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "IHFMOBMPAHE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_IKCHFNNLPML_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "IKCHFNNLPML_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_JFFFCHNIOOI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "JFFFCHNIOOI_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JPKNLDPGOEE_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "JPKNLDPGOEE_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_KNHPPLNIPBF_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "KNHPPLNIPBF_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MAAKGGHDKLP_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "MAAKGGHDKLP_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_NKNHJKCLHIJ_Internal_Void_Nullable_1_ONGGKJCFPMN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "NKNHJKCLHIJ_Internal_Void_Nullable_1_ONGGKJCFPMN_0", null);
+		NativeMethodInfoPtr_OFFPGEDAHAL_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "OFFPGEDAHAL_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "OKLHNIOAKAM_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_OMPPOIGGLPA_Internal_Void_Nullable_1_ONGGKJCFPMN_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "OMPPOIGGLPA_Internal_Void_Nullable_1_ONGGKJCFPMN_0", null);
+		NativeMethodInfoPtr_PBCDICKDOGB_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "PBCDICKDOGB_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_PDJMNJADCJM_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy38>.NativeClassPtr, false, "PDJMNJADCJM_Public_Virtual_Final_New_Void_Object_0", null);
+	}
+}

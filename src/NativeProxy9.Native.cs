@@ -1,0 +1,133 @@
+/*
+ * The native bindings of NativeProxy9 that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class NativeProxy9
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_AAGLJOFAJCH_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ABFLELDCDFO_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AGGHJNHMKIP_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AIEFFDEFILK_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AIIBHFDJFOI_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_AOLPPEIOFKC_Public_get_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BMHAFKDJFIP_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CKEBBGMDPMJ_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DPCJADEGJNL_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ECHEIGCMIFA_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ELEOIBIHOFA_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FDEHINEAFEI_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FGNPODIHELJ_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_FIOKPKDECPL_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GKAKMHLKKDG_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GKECCLDIMDE_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GLAEBEFENNO_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IBABJDAPHLK_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IBDDHIGEOFP_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ICKKIIMMMPC_Public_set_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JFLICFEOECL_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JHLDMOFDCPK_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JPCADPEGDIE_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KAPLIKKHIMF_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LDFFBMJDJBA_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LFJDLAKKKIB_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MCCJEEELBBP_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MEOFMEBKJLO_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OJKGAOOKMNG_Public_Void_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PHGIMNKNLHB_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PJFFINLICAA_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PJJDKOPIGJH_Public_JFDMMPHCEDG_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry01_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry02_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry03_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry04_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry05_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry06_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry07_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry08_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry09_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry10_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry11_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry12_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry13_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry14_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry15_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry16_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ReadEntry17_Public_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry01_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry02_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry03_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry04_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry05_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry06_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry07_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry08_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry09_Public_Void_ItemHandle2_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_WriteEntry10_Public_Void_ItemHandle2_0;
+
+	static NativeProxy9()
+	{
+		Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeProxy9");
+		NativeMethodInfoPtr_AAGLJOFAJCH_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "AAGLJOFAJCH_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_ABFLELDCDFO_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ABFLELDCDFO_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_AGGHJNHMKIP_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "AGGHJNHMKIP_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_AIEFFDEFILK_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "AIEFFDEFILK_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_AIIBHFDJFOI_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "AIIBHFDJFOI_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_AOLPPEIOFKC_Public_get_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "AOLPPEIOFKC_Public_get_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_BMHAFKDJFIP_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "BMHAFKDJFIP_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_CKEBBGMDPMJ_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "CKEBBGMDPMJ_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_DPCJADEGJNL_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "DPCJADEGJNL_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_ECHEIGCMIFA_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ECHEIGCMIFA_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_ELEOIBIHOFA_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ELEOIBIHOFA_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_FDEHINEAFEI_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "FDEHINEAFEI_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_FGNPODIHELJ_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "FGNPODIHELJ_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_FIOKPKDECPL_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "FIOKPKDECPL_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_GKAKMHLKKDG_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "GKAKMHLKKDG_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_GKECCLDIMDE_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "GKECCLDIMDE_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_GLAEBEFENNO_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "GLAEBEFENNO_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_IBABJDAPHLK_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "IBABJDAPHLK_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_IBDDHIGEOFP_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "IBDDHIGEOFP_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_ICKKIIMMMPC_Public_set_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ICKKIIMMMPC_Public_set_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_JFLICFEOECL_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "JFLICFEOECL_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_JHLDMOFDCPK_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "JHLDMOFDCPK_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_JPCADPEGDIE_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "JPCADPEGDIE_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_KAPLIKKHIMF_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "KAPLIKKHIMF_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_LDFFBMJDJBA_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "LDFFBMJDJBA_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_LFJDLAKKKIB_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "LFJDLAKKKIB_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_MCCJEEELBBP_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "MCCJEEELBBP_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_MEOFMEBKJLO_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "MEOFMEBKJLO_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_OJKGAOOKMNG_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "OJKGAOOKMNG_Public_Void_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_PHGIMNKNLHB_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "PHGIMNKNLHB_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_PJFFINLICAA_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "PJFFINLICAA_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_PJJDKOPIGJH_Public_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "PJJDKOPIGJH_Public_JFDMMPHCEDG_0", null);
+		NativeMethodInfoPtr_ReadEntry01_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry01_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry02_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry02_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry03_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry03_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry04_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry04_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry05_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry05_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry06_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry06_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry07_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry07_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry08_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry08_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry09_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry09_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry10_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry10_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry11_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry11_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry12_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry12_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry13_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry13_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry14_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry14_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry15_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry15_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry16_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry16_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_ReadEntry17_Public_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "ReadEntry17_Public_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry01_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry01_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry02_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry02_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry03_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry03_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry04_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry04_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry05_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry05_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry06_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry06_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry07_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry07_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry08_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry08_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry09_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry09_Public_Void_ItemHandle2_0", null);
+		NativeMethodInfoPtr_WriteEntry10_Public_Void_ItemHandle2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeProxy9>.NativeClassPtr, false, "WriteEntry10_Public_Void_ItemHandle2_0", null);
+	}
+}

@@ -1,0 +1,15 @@
+/*
+ * The native bindings of PlayerControl.IndexHolder that its other files read and no file of the first
+ * commit declares: its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class PlayerControl
+{
+	public partial class IndexHolder
+	{
+		internal static readonly IntPtr NativeFieldInfoPtr_idx;
+		internal static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Boolean_PlayerTask_0;
+	}
+}

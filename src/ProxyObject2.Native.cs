@@ -1,0 +1,17 @@
+/*
+ * The native bindings of ProxyObject2 that its other files read and no file of the first
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class ProxyObject2
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_LCJADMEAHOA_Public_Void_JFDMMPHCEDG_0;
+
+	static ProxyObject2()
+	{
+		Il2CppClassPointerStore<ProxyObject2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ProxyObject2");
+		NativeMethodInfoPtr_LCJADMEAHOA_Public_Void_JFDMMPHCEDG_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ProxyObject2>.NativeClassPtr, false, "LCJADMEAHOA_Public_Void_JFDMMPHCEDG_0", null);
+	}
+}
