@@ -1,0 +1,107 @@
+/*
+ * The native bindings of CacheBinding that its other files read and no file of the first
+ * commit declares: its class and its methods, found by name since the first commit gives no token for them.
+ */
+using System;
+using UnhollowerBaseLib;
+
+public partial class CacheBinding
+{
+	internal static readonly IntPtr NativeMethodInfoPtr_ABLIDPOEHNN_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BCBFFICGJIE_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BGPLPDPEFNJ_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BNAPDMPKKOD_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BNJDODEFOIG_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_DKMAKJDGPGM_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ECNLGCLHJKK_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDACCCALIIK_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EDKGKIHCDNJ_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EEKOGHPGHFP_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EIKKJNFNONB_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EJAKFIJKPKJ_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_EMGJODFGOLG_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GAMJGPKGNDD_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GHBMHAHCPHD_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GHOPJDNCODH_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GJKLMCJCCAH_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_GPEHGFAOECD_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HKBNMELLGAJ_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HKNMHBGPFJA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_HPGHCIAIGFC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_INFGHEFDKDC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JILBIOJCCDM_Public_Virtual_Final_New_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JNCOLALPKHC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_JOOFKFJFKAN_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_KHHDFJMBMJA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LMKHHGNEHIB_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_LPPDLPKBBEK_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MBCKNDOAHDB_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MEAPJNJEPEO_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MLAGNGPNHAK_Private_set_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_NNPCBHKKNLH_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OCGFPLPGNGE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OGDHEOKHFBA_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OLMMIFJAFIF_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMEPGCIGGIN_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_ONFOAIMJJNJ_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PFJLPKPPDEE_Private_Void_Object_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PGPIPLFJPNI_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_POBDKOMHKEK_Public_OHOPFOPPAJB_0;
+
+	static CacheBinding()
+	{
+		Il2CppClassPointerStore<CacheBinding>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CacheBinding");
+		NativeMethodInfoPtr_ABLIDPOEHNN_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "ABLIDPOEHNN_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_BCBFFICGJIE_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "BCBFFICGJIE_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_BGPLPDPEFNJ_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "BGPLPDPEFNJ_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_BNAPDMPKKOD_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "BNAPDMPKKOD_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_BNJDODEFOIG_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "BNJDODEFOIG_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "CAOAJIJPCLE_Public_get_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_DKMAKJDGPGM_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "DKMAKJDGPGM_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_ECNLGCLHJKK_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "ECNLGCLHJKK_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EDACCCALIIK_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "EDACCCALIIK_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EDKGKIHCDNJ_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "EDKGKIHCDNJ_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_EEKOGHPGHFP_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "EEKOGHPGHFP_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EIKKJNFNONB_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "EIKKJNFNONB_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_EJAKFIJKPKJ_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "EJAKFIJKPKJ_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_EMGJODFGOLG_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "EMGJODFGOLG_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GAMJGPKGNDD_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "GAMJGPKGNDD_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GHBMHAHCPHD_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "GHBMHAHCPHD_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GHOPJDNCODH_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "GHOPJDNCODH_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_GJKLMCJCCAH_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "GJKLMCJCCAH_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_GPEHGFAOECD_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "GPEHGFAOECD_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "HJGPFDOIEDL_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HKBNMELLGAJ_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "HKBNMELLGAJ_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_HKNMHBGPFJA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "HKNMHBGPFJA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_HPGHCIAIGFC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "HPGHCIAIGFC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "IFDFEJMBMML_Public_Virtual_Final_New_get_Object_0", null);
+		NativeMethodInfoPtr_INFGHEFDKDC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "INFGHEFDKDC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JILBIOJCCDM_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "JILBIOJCCDM_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_JNCOLALPKHC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "JNCOLALPKHC_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_JOOFKFJFKAN_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "JOOFKFJFKAN_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_KHHDFJMBMJA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "KHHDFJMBMJA_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_LMKHHGNEHIB_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "LMKHHGNEHIB_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_LPPDLPKBBEK_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "LPPDLPKBBEK_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_MBCKNDOAHDB_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "MBCKNDOAHDB_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MEAPJNJEPEO_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "MEAPJNJEPEO_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_MLAGNGPNHAK_Private_set_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "MLAGNGPNHAK_Private_set_Void_Object_0", null);
+		NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "Method_Public_Void_0", null);
+		NativeMethodInfoPtr_NNPCBHKKNLH_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "NNPCBHKKNLH_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_OCGFPLPGNGE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "OCGFPLPGNGE_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_OGDHEOKHFBA_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "OGDHEOKHFBA_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_OLMMIFJAFIF_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "OLMMIFJAFIF_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_OMEPGCIGGIN_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "OMEPGCIGGIN_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "OMPPOIGGLPA_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_ONFOAIMJJNJ_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "ONFOAIMJJNJ_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_PFJLPKPPDEE_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "PFJLPKPPDEE_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_PGPIPLFJPNI_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "PGPIPLFJPNI_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_POBDKOMHKEK_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "POBDKOMHKEK_Public_OHOPFOPPAJB_0", null);
+	}
+
+	public CacheBinding(IntPtr pointer) : base(pointer) { }
+}
