@@ -9,7 +9,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Host;
 using UnhollowerRuntimeLib;
 
-public static unsafe class Host
+public static unsafe partial class Host
 {
     static bool booted;
 
@@ -43,15 +43,17 @@ public static unsafe class Host
             Set(self, "active", false);
             return IntPtr.Zero;
         });
+        GivePlayerNet();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>
     public static NativeMethod Method<T>(string field)
     {
         _ = Il2CppClassPointerStore<T>.NativeClassPtr;
-        var info = typeof(T).GetField(field, BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+        const BindingFlags statics = BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
+        var value = typeof(T).GetField(field, statics)?.GetValue(null) ?? typeof(T).GetProperty(field, statics)?.GetValue(null)
             ?? throw new MissingFieldException(typeof(T).Name, field);
-        return NativeHost.Method((IntPtr)info.GetValue(null));
+        return NativeHost.Method((IntPtr)value);
     }
 
     public static void Give<T>(string field, int arity, NativeBody body)
@@ -68,6 +70,10 @@ public static unsafe class Host
 
     public static void Set<TValue>(IntPtr obj, string field, TValue value) where TValue : unmanaged =>
         *(TValue*)(obj + NativeHost.Field(*(IntPtr*)obj, field).Offset) = value;
+
+    /// <summary>Sets a static field of T's native class, as the game's own code would.</summary>
+    public static void SetStatic<T, TValue>(string field, TValue value) where TValue : unmanaged =>
+        NativeHost.SetStatic(NativeHost.Field(Il2CppClassPointerStore<T>.NativeClassPtr, field).Handle, value);
 
     public static IntPtr Box<TValue>(TValue value) where TValue : unmanaged =>
         NativeHost.Box(Il2CppClassPointerStore<TValue>.NativeClassPtr, &value, sizeof(TValue));

@@ -34,3 +34,4 @@ countdown.Stop();
 Console.WriteLine($"countdown: stopped, active {countdown.IsActive}");
 try { countdown.Stop(); }
 catch (Il2CppException e) { Console.WriteLine($"countdown: second stop refused: {e.Message}"); }
+PlayerNetJobs.Run();

@@ -1,6 +1,6 @@
 /*
  * The native bindings of PlayerControl.Collider2DComparer that its other files read and no file of the first
- * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ * commit declares: its class, its pointer constructor and its fields and methods, found by name since the first commit gives no token for them.
  */
 using System;
 using UnhollowerBaseLib;
@@ -31,6 +31,8 @@ public partial class PlayerControl
 		internal static readonly IntPtr NativeMethodInfoPtr_OCPGOIDCKDF_Public_Virtual_Final_New_Int32_Collider2D_0;
 		internal static readonly IntPtr NativeMethodInfoPtr_ODLABNHJKHK_Public_Virtual_Final_New_Boolean_Collider2D_Collider2D_0;
 		internal static readonly IntPtr NativeMethodInfoPtr_PKEMFIKONKA_Public_Virtual_Final_New_Boolean_Collider2D_Collider2D_0;
+
+		public Collider2DComparer(IntPtr pointer) : base(pointer) { }
 
 		static Collider2DComparer()
 		{

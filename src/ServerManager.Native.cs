@@ -1,6 +1,6 @@
 /*
  * The native bindings of ServerManager that its other files read and no file of the first
- * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ * commit declares: its class, its pointer constructor and its fields and methods, found by name since the first commit gives no token for them.
  */
 using System;
 using UnhollowerBaseLib;
@@ -64,6 +64,8 @@ public partial class ServerManager
 	internal static readonly IntPtr NativeMethodInfoPtr_get_CurrentServer_Public_get_PingEntry_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_get_ServerList_Private_get_ArrayOf_PingEntry_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_set_CurrentServer_Private_set_Void_PingEntry_0;
+
+	public ServerManager(IntPtr pointer) : base(pointer) { }
 
 	static ServerManager()
 	{

@@ -43,7 +43,7 @@ namespace UnhollowerBaseLib
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStructArray(long size) : base(Allocate(Il2CppClassPointerStore<T>.NativeClassPtr, size, sizeof(T))) { }
-        public Il2CppStructArray(T[] values) : this(values.Length) => Fill(values);
+        public Il2CppStructArray(T[] values) : this((long)values.Length) => Fill(values);
 
         public override T this[int index]
         {
@@ -58,7 +58,7 @@ namespace UnhollowerBaseLib
     {
         public Il2CppReferenceArray(IntPtr pointer) : base(pointer) { }
         public Il2CppReferenceArray(long size) : base(Allocate(Il2CppClassPointerStore<T>.NativeClassPtr, size, IntPtr.Size)) { }
-        public Il2CppReferenceArray(T[] values) : this(values.Length) => Fill(values);
+        public Il2CppReferenceArray(T[] values) : this((long)values.Length) => Fill(values);
 
         public override T this[int index]
         {
@@ -77,7 +77,7 @@ namespace UnhollowerBaseLib
     {
         public Il2CppStringArray(IntPtr pointer) : base(pointer) { }
         public Il2CppStringArray(long size) : base(Allocate(Il2CppClassPointerStore<string>.NativeClassPtr, size, IntPtr.Size)) { }
-        public Il2CppStringArray(string[] values) : this(values.Length) => Fill(values);
+        public Il2CppStringArray(string[] values) : this((long)values.Length) => Fill(values);
 
         public override string this[int index]
         {
