@@ -61,8 +61,8 @@ public static unsafe partial class Host
             var regions = Get<IntPtr>(self, "AvailableRegions");
             if (regions == IntPtr.Zero) throw new InvalidOperationException("no regions loaded");
             var name = NativeHost.ReadString(a[0]);
-            for (var i = 0; i < NativeHost.ArrayLength(regions); i++)
-                if (NativeHost.ReadString(Get<IntPtr>(((IntPtr*)(regions + NativeHost.ArrayData))[i], "Name")) == name)
+            foreach (var region in new Il2CppReferenceArray<IRegionInfo>(regions))
+                if (NativeHost.ReadString(Get<IntPtr>(region.Pointer, "Name")) == name)
                     return Box(true);
             return Box(false);
         });
