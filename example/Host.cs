@@ -12,11 +12,20 @@ using UnhollowerRuntimeLib;
 public static unsafe partial class Host
 {
     static bool booted;
+    static readonly object bootGate = new();
 
     public static void Boot()
     {
-        if (booted) return;
-        booted = true;
+        lock (bootGate)
+        {
+            if (booted) return;
+            BootOnce();
+            booted = true;
+        }
+    }
+
+    static void BootOnce()
+    {
         ClassInjector.RegisterTypeInIl2Cpp<ServerListButton>();
 
         Give<MainMenuManager>("NativeMethodInfoPtr_MMIGHNELAAN_Public_Void_1", 0, (self, _) =>
@@ -44,6 +53,7 @@ public static unsafe partial class Host
             return IntPtr.Zero;
         });
         GivePlayerNet();
+        GiveUiMedia();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

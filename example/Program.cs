@@ -35,3 +35,4 @@ Console.WriteLine($"countdown: stopped, active {countdown.IsActive}");
 try { countdown.Stop(); }
 catch (Il2CppException e) { Console.WriteLine($"countdown: second stop refused: {e.Message}"); }
 PlayerNetJobs.Run();
+UiMediaJobs.Run();

@@ -1,6 +1,7 @@
 /*
  * The native bindings of TransitionOpen that its other files read and no file of the first
- * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them,
+ * and the pointer constructor that wraps a native object.
  */
 using System;
 using UnhollowerBaseLib;
@@ -66,4 +67,6 @@ public partial class TransitionOpen
 		NativeMethodInfoPtr_NJKGGIIFFNB_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransitionOpen>.NativeClassPtr, false, "NJKGGIIFFNB_Private_IEnumerator_0", null);
 		NativeMethodInfoPtr_PNABLJMCOLI_Public_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransitionOpen>.NativeClassPtr, false, "PNABLJMCOLI_Public_Void_1", null);
 	}
+
+	public TransitionOpen(IntPtr pointer) : base(pointer) { }
 }

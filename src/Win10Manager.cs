@@ -2,7 +2,7 @@
 /// Declares no members, so all behavior comes from the DestroyableSingleton base, typed with
 /// itself.
 /// </summary>
-public class Win10Manager : DestroyableSingleton<Win10Manager>
+public partial class Win10Manager : DestroyableSingleton<Win10Manager>
 {
 
     /// <summary>
