@@ -54,6 +54,7 @@ public static unsafe partial class Host
         });
         GivePlayerNet();
         GiveUiMedia();
+        GiveBehaviours();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

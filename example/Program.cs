@@ -36,3 +36,4 @@ try { countdown.Stop(); }
 catch (Il2CppException e) { Console.WriteLine($"countdown: second stop refused: {e.Message}"); }
 PlayerNetJobs.Run();
 UiMediaJobs.Run();
+BehavioursJobs.Run();
