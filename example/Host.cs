@@ -55,6 +55,7 @@ public static unsafe partial class Host
         GivePlayerNet();
         GiveUiMedia();
         GiveBehaviours();
+        GiveNativeClasses();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

@@ -37,3 +37,4 @@ catch (Il2CppException e) { Console.WriteLine($"countdown: second stop refused: 
 PlayerNetJobs.Run();
 UiMediaJobs.Run();
 BehavioursJobs.Run();
+NativeClassesJobs.Run();
