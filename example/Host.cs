@@ -56,6 +56,7 @@ public static unsafe partial class Host
         GiveUiMedia();
         GiveBehaviours();
         GiveNativeClasses();
+        GiveNativeObjects();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

@@ -38,3 +38,4 @@ PlayerNetJobs.Run();
 UiMediaJobs.Run();
 BehavioursJobs.Run();
 NativeClassesJobs.Run();
+NativeObjectsJobs.Run();

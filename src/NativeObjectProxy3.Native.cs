@@ -60,6 +60,8 @@ public partial class NativeObjectProxy3
 	internal static readonly IntPtr NativeMethodInfoPtr_PLOEJPMMPHK_Public_OHOPFOPPAJB_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_PNFCLMALEDD_Public_OHOPFOPPAJB_0;
 
+	public NativeObjectProxy3(IntPtr pointer) : base(pointer) { }
+
 	static NativeObjectProxy3()
 	{
 		Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeObjectProxy3");
@@ -115,5 +117,13 @@ public partial class NativeObjectProxy3
 		NativeMethodInfoPtr_PHPCIKDAGGP_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "PHPCIKDAGGP_Public_Virtual_Final_New_Object_0", null);
 		NativeMethodInfoPtr_PLOEJPMMPHK_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "PLOEJPMMPHK_Public_OHOPFOPPAJB_0", null);
 		NativeMethodInfoPtr_PNFCLMALEDD_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "PNFCLMALEDD_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_GetNullableValue_Public_Virtual_Final_New_Nullable_1_NativeValue4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "GetNullableValue_Public_Virtual_Final_New_Nullable_1_NativeValue4_0", null);
+		NativeMethodInfoPtr_SetTarget_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "SetTarget_Private_Void_Object_0", null);
+		NativeMethodInfoPtr_ReadNullableValue_Public_Virtual_Final_New_Nullable_1_NativeValue4_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "ReadNullableValue_Public_Virtual_Final_New_Nullable_1_NativeValue4_0", null);
+		NativeMethodInfoPtr_GetTarget4_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "GetTarget4_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_GetOwner3_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "GetOwner3_Public_Virtual_Final_New_Object_0", null);
+		NativeMethodInfoPtr_Assign2_Public_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "Assign2_Public_Virtual_Final_New_Void_Object_0", null);
+		NativeMethodInfoPtr_ApplyBoxedValue_Internal_Void_Nullable_1_NativeClassHandle5_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "ApplyBoxedValue_Internal_Void_Nullable_1_NativeClassHandle5_0", null);
+		NativeMethodInfoPtr_ResetBoxedValue_Internal_Void_Nullable_1_NativeClassHandle5_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NativeObjectProxy3>.NativeClassPtr, false, "ResetBoxedValue_Internal_Void_Nullable_1_NativeClassHandle5_0", null);
 	}
 }

@@ -76,6 +76,8 @@ public partial class NativeProxy8
 	internal static readonly IntPtr NativeMethodInfoPtr_SetTitle4_Public_Void_String_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_SetValues2_Public_Void_ArrayOf_0;
 
+	public NativeProxy8(IntPtr pointer) : base(pointer) { }
+
 	static NativeProxy8()
 	{
 		Il2CppClassPointerStore<NativeProxy8>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeProxy8");

@@ -1,5 +1,5 @@
 /*
- * The game's native NativeValue4 value type, which src/ names and no file of the first commit holds: its layout as the callers copy it.
+ * The game's native NativeValue4 value type, which src/ names and no file of the first commit holds: its layout as the callers copy it, bound to its native class so that it can be boxed.
  */
 using System;
 using System.Runtime.InteropServices;
@@ -8,5 +8,7 @@ using UnhollowerBaseLib;
 [StructLayout(LayoutKind.Sequential)]
 public struct NativeValue4
 {
+	static NativeValue4() => Il2CppClassPointerStore<NativeValue4>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "NativeValue4");
+
 	public long value;
 }

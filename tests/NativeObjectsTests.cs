@@ -1,0 +1,52 @@
+using System;
+using UnhollowerBaseLib;
+using Xunit;
+
+public class NativeObjectsTests
+{
+    public NativeObjectsTests() => Host.Boot();
+
+    [Fact]
+    public void ExplicitLayoutStructsAreWrittenInPlace()
+    {
+        var record = new NativeRecordLayout();
+        record.Labels = new Il2CppStringArray(new[] { "a", "bcd", "ef" });
+        Assert.Equal((3u, 6), (record.Size, record.Offset));
+
+        var wrapper = new NativeValueWrapper3();
+        var selection = Host.New<RuntimeObjectHandle>();
+        wrapper.Selection = new RuntimeObjectHandle(selection);
+        Assert.Equal((1, selection), (wrapper.RawValue, wrapper.NativePointer));
+    }
+
+    [Fact]
+    public unsafe void NullablesComeBackAsNoneOrTheirValue()
+    {
+        var proxy = new NativeObjectProxy3(Host.New<NativeObjectProxy3>());
+        Assert.Equal(IntPtr.Zero, proxy.GetNullableValue().Pointer);
+        Host.Set(proxy.Pointer, "count", 12L);
+        Assert.Equal(12L, ((NativeValue4*)IL2CPP.il2cpp_object_unbox(proxy.GetNullableValue().Pointer))->value);
+    }
+
+    [Fact]
+    public void StringAndReferenceArraysPassBothWays()
+    {
+        var names = new NativeProxy8(Host.New<NativeProxy8>());
+        names.SetItemNames(new Il2CppStringArray(new[] { "x", "y" }));
+        Assert.Equal(new[] { "x", "y" }, names.GetItemNames());
+
+        var item = Host.New<ItemRecord2>();
+        var items = new NativeProxy21(Host.New<NativeProxy21>());
+        items.SetItems(new Il2CppReferenceArray<ItemRecord2>(new[] { new ItemRecord2(item) }));
+        Assert.Equal(item, Assert.Single(items.GetItems()).Pointer);
+    }
+
+    [Fact]
+    public void AbsentArraysNullPointersAndNativeFailures()
+    {
+        Assert.Null(new NativeProxy8(Host.New<NativeProxy8>()).GetItemNames());
+        Assert.Throws<NullReferenceException>(() => new NativeProxy21(IntPtr.Zero).GetItems());
+        var wrapper = new NativeValueWrapper3();
+        Assert.Throws<Il2CppException>(() => wrapper.Selection = new RuntimeObjectHandle(IntPtr.Zero));
+    }
+}
