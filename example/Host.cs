@@ -57,6 +57,7 @@ public static unsafe partial class Host
         GiveBehaviours();
         GiveNativeClasses();
         GiveNativeObjects();
+        GiveDelegates();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

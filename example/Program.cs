@@ -39,3 +39,4 @@ UiMediaJobs.Run();
 BehavioursJobs.Run();
 NativeClassesJobs.Run();
 NativeObjectsJobs.Run();
+DelegatesJobs.Run();

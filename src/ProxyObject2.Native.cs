@@ -9,6 +9,8 @@ public partial class ProxyObject2
 {
 	internal static readonly IntPtr NativeMethodInfoPtr_LCJADMEAHOA_Public_Void_JFDMMPHCEDG_0;
 
+	public ProxyObject2(IntPtr pointer) : base(pointer) { }
+
 	static ProxyObject2()
 	{
 		Il2CppClassPointerStore<ProxyObject2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ProxyObject2");
