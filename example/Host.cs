@@ -58,6 +58,7 @@ public static unsafe partial class Host
         GiveNativeClasses();
         GiveNativeObjects();
         GiveDelegates();
+        GiveOther();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

@@ -40,3 +40,4 @@ BehavioursJobs.Run();
 NativeClassesJobs.Run();
 NativeObjectsJobs.Run();
 DelegatesJobs.Run();
+OtherJobs.Run();

@@ -55,6 +55,8 @@ public partial class BridgedObject
 	internal static readonly IntPtr NativeMethodInfoPtr_PAFOELKFCKG_Public_Virtual_Final_New_Void_Object_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_POILOILNKIB_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0;
 
+	public BridgedObject(IntPtr pointer) : base(pointer) { }
+
 	static BridgedObject()
 	{
 		Il2CppClassPointerStore<BridgedObject>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BridgedObject");

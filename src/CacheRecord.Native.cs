@@ -59,6 +59,8 @@ public partial class CacheRecord
 	internal static readonly IntPtr NativeMethodInfoPtr_PPJPEMNCCMC_Public_Void_ArrayOf_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_PPMBONAMDFC_Public_Void_EIJOJNODMKK_0;
 
+	public CacheRecord(IntPtr pointer) : base(pointer) { }
+
 	static CacheRecord()
 	{
 		Il2CppClassPointerStore<CacheRecord>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CacheRecord");
