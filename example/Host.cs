@@ -59,6 +59,7 @@ public static unsafe partial class Host
         GiveNativeObjects();
         GiveDelegates();
         GiveOther();
+        GiveRewired();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

@@ -41,3 +41,4 @@ NativeClassesJobs.Run();
 NativeObjectsJobs.Run();
 DelegatesJobs.Run();
 OtherJobs.Run();
+RewiredJobs.Run();

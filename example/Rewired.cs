@@ -1,0 +1,57 @@
+/*
+ * Part rewired: the host's bodies for the controller templates, the user data store and the
+ * remapping demo that the start calls, and the start's run of them.
+ */
+using System;
+using Rewired;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Host;
+
+public static unsafe partial class Host
+{
+    /// <summary>The game's own template classes, derived from the proxies' native classes.</summary>
+    public static IntPtr FlightStickClass, GamepadClass;
+
+    static void GiveRewired()
+    {
+        // The general template has no button or throttle; a flight stick's overrides hand them out.
+        const string button = "NativeMethodInfoPtr_JLDDJCADNKD_Private_Virtual_Final_New_IControllerTemplateButton_0";
+        const string throttle = "NativeMethodInfoPtr_JNFGDGOLKBD_Private_Virtual_Final_New_IControllerTemplateThrottle_0";
+        Give<ControllerTemplateProxy>(button, 0, (_, _) => IntPtr.Zero);
+        Give<ControllerTemplateProxy>(throttle, 0, (_, _) => IntPtr.Zero);
+        FlightStickClass = Derive<ControllerTemplateProxy>("FlightStickTemplate");
+        Override<ControllerTemplateProxy>(FlightStickClass, button, (_, _) => New<IControllerTemplateButton>());
+        Override<ControllerTemplateProxy>(FlightStickClass, throttle, (_, _) => New<IControllerTemplateThrottle>());
+
+        // A gamepad template hands out its axis, hat and thumb stick.
+        GamepadClass = Derive<ControllerTemplateProxy2>("GamepadTemplate");
+        Override<ControllerTemplateProxy2>(GamepadClass, "NativeMethodInfoPtr_FENGGPAAAGJ_Private_Virtual_Final_New_get_IControllerTemplateAxis_0", (_, _) => New<IControllerTemplateAxis>());
+        Override<ControllerTemplateProxy2>(GamepadClass, "NativeMethodInfoPtr_JAANLGNPFEI_Private_Virtual_Final_New_get_IControllerTemplateHat_0", (_, _) => New<IControllerTemplateHat>());
+        Override<ControllerTemplateProxy2>(GamepadClass, "NativeMethodInfoPtr_PKMGOAPGNOL_Private_Virtual_Final_New_IControllerTemplateThumbStick_0", (_, _) => New<IControllerTemplateThumbStick>());
+    }
+
+    /// <summary>A native class of the game derived from T's, as its own template classes are.</summary>
+    static IntPtr Derive<T>(string name)
+    {
+        var derived = NativeHost.Class("Rewired_Core.dll", "Rewired", name);
+        derived.Parent = NativeHost.Class(Il2CppClassPointerStore<T>.NativeClassPtr);
+        return derived.Handle;
+    }
+
+    static void Override<T>(IntPtr derived, string field, NativeBody body) =>
+        NativeHost.Override(derived, Method<T>(field).Handle, 0, body);
+}
+
+public static class RewiredJobs
+{
+    public static void Run()
+    {
+        // Controller templates: each element comes from the override of the object's own class.
+        var general = new ControllerTemplateProxy(Host.New<ControllerTemplateProxy>());
+        var stick = new ControllerTemplateProxy(NativeHost.NewObject(Host.FlightStickClass));
+        var pad = new ControllerTemplateProxy2(NativeHost.NewObject(Host.GamepadClass));
+        Console.WriteLine($"templates: general button {Name(general.FetchButtonFirst())}, flight stick {Name(stick.FetchButtonFirst())} and {Name(stick.FetchThrottleFirst())}, gamepad {Name(pad.FirstAxis3)}, {Name(pad.Hat2)} and {Name(pad.QueryThumbStick())}");
+    }
+
+    static string Name(Il2CppObjectBase element) => element == null ? "none" : NativeHost.ClassOf(element.Pointer).Name;
+}
