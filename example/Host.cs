@@ -60,6 +60,7 @@ public static unsafe partial class Host
         GiveDelegates();
         GiveOther();
         GiveRewired();
+        GiveUserDataStore();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

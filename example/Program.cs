@@ -42,3 +42,4 @@ NativeObjectsJobs.Run();
 DelegatesJobs.Run();
 OtherJobs.Run();
 RewiredJobs.Run();
+UserDataStoreJobs.Run();

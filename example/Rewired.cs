@@ -4,6 +4,7 @@
  */
 using System;
 using Rewired;
+using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Host;
 
@@ -54,4 +55,45 @@ public static class RewiredJobs
     }
 
     static string Name(Il2CppObjectBase element) => element == null ? "none" : NativeHost.ClassOf(element.Pointer).Name;
+}
+
+public static unsafe partial class Host
+{
+    static void GiveUserDataStore()
+    {
+        // Constructors run natively; a device cache counts its saved devices, a scope all of its caches' devices.
+        Give<UserDataStore_PlayerPrefs.AssignmentScope>("NativeMethodInfoPtr_Method_Public_Void_0", 0, (_, _) => IntPtr.Zero);
+        Give<UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache>("NativeMethodInfoPtr_Method_Public_Void_0", 0, (_, _) => IntPtr.Zero);
+        Give<UserDataStore_PlayerPrefs.AssignmentScope.DeviceRecord>("NativeMethodInfoPtr_Method_Public_Void_0", 0, (_, _) => IntPtr.Zero);
+        Give<UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache>("NativeMethodInfoPtr_JJIKECFJKMK_Public_get_Int32_0", 0, (self, _) => Box(Devices(self)));
+        Give<UserDataStore_PlayerPrefs.AssignmentScope>("NativeMethodInfoPtr_DPDDKLJGGNE_Public_Int32_0", 0, (self, _) =>
+        {
+            var records = Get<IntPtr>(self, "PNDJIPKFELA");
+            if (records == IntPtr.Zero) throw new InvalidOperationException("nothing saved");
+            var total = 0;
+            for (var i = 0; i < NativeHost.ArrayLength(records); i++) total += Devices(*(IntPtr*)(records + NativeHost.ArrayData + i * IntPtr.Size));
+            return Box(total);
+        });
+    }
+
+    static int Devices(IntPtr cache)
+    {
+        var devices = Get<IntPtr>(cache, "OJFKLAHMJNF");
+        return devices == IntPtr.Zero ? 0 : (int)NativeHost.ArrayLength(devices);
+    }
+}
+
+public static class UserDataStoreJobs
+{
+    public static void Run()
+    {
+        // Save: a device record into a cache, the cache into the scope; load: read them back natively.
+        var scope = new UserDataStore_PlayerPrefs.AssignmentScope();
+        var cache = new UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache();
+        var record = new UserDataStore_PlayerPrefs.AssignmentScope.DeviceRecord { Label = "Pad 1", Index = 3 };
+        cache.Devices = new Il2CppReferenceArray<UserDataStore_PlayerPrefs.AssignmentScope.DeviceRecord>(new[] { record });
+        scope.Records = new Il2CppReferenceArray<UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache>(new[] { cache });
+        var loaded = scope.Records[0].Devices[0];
+        Console.WriteLine($"user data store: cache holds {cache.Count}, scope holds {scope.ReadFirstInt()}, loaded {loaded.Label} at {loaded.Index}");
+    }
 }

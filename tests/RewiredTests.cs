@@ -1,5 +1,6 @@
 using System;
 using Rewired;
+using Rewired.Data;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Host;
 using Xunit;
@@ -16,5 +17,21 @@ public class RewiredTests
         Assert.Equal("IControllerTemplateThrottle", NativeHost.ClassOf(stick.FetchThrottleFirst().Pointer).Name);
         var pad = new ControllerTemplateProxy2(NativeHost.NewObject(Host.GamepadClass));
         Assert.Equal("IControllerTemplateHat", NativeHost.ClassOf(pad.Hat2.Pointer).Name);
+    }
+
+    [Fact]
+    public void UserDataStoreSavesDevicesAndLoadsThemNatively()
+    {
+        var scope = new UserDataStore_PlayerPrefs.AssignmentScope();
+        Assert.Throws<Il2CppException>(() => scope.ReadFirstInt());
+        var caches = new UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache[2];
+        for (var i = 0; i < caches.Length; i++)
+        {
+            caches[i] = new UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache();
+            caches[i].Devices = new Il2CppReferenceArray<UserDataStore_PlayerPrefs.AssignmentScope.DeviceRecord>(new[] { new UserDataStore_PlayerPrefs.AssignmentScope.DeviceRecord { Label = "Pad " + i } });
+        }
+        scope.Records = new Il2CppReferenceArray<UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache>(caches);
+        Assert.Equal(2, scope.ReadFirstInt());
+        Assert.Equal("Pad 1", scope.Records[1].Devices[0].Label);
     }
 }
