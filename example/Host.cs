@@ -61,6 +61,7 @@ public static unsafe partial class Host
         GiveOther();
         GiveRewired();
         GiveUserDataStore();
+        GiveRemappingDemo();
     }
 
     /// <summary>The native method that a proxy type stored in the named static field.</summary>

@@ -43,3 +43,4 @@ DelegatesJobs.Run();
 OtherJobs.Run();
 RewiredJobs.Run();
 UserDataStoreJobs.Run();
+RemappingDemoJobs.Run();

@@ -97,3 +97,41 @@ public static class UserDataStoreJobs
         Console.WriteLine($"user data store: cache holds {cache.Count}, scope holds {scope.ReadFirstInt()}, loaded {loaded.Label} at {loaded.Index}");
     }
 }
+
+public static unsafe partial class Host
+{
+    static void GiveRemappingDemo()
+    {
+        // The demo remembers the last remap asked of it and forgets it on cancel.
+        Give<Rewired.Demos.ControlRemappingDemo1>("NativeMethodInfoPtr_FANLCAPELJD_Private_Void_String_String_0", 2, (self, a) =>
+        {
+            if (NativeHost.ReadString(a[0]) is null or "") throw new ArgumentException("no action to remap");
+            Set(self, "action", a[0]);
+            Set(self, "controller", a[1]);
+            return IntPtr.Zero;
+        });
+        Give<Rewired.Demos.ControlRemappingDemo1>("NativeMethodInfoPtr_BIAFBCDDMPF_Private_Void_0", 0, (self, _) => { Set(self, "action", IntPtr.Zero); return IntPtr.Zero; });
+
+        // Controller info counts the elements of the controller it was refreshed for.
+        SetStatic<Rewired.Demos.ControlRemappingDemo1.ControllerMapView, float>("JAKJKIOAJEH", 0.25f);
+        Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_Method_Public_Void_0", 0, (_, _) => IntPtr.Zero);
+        Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_IMNHGCONPGH_Public_Void_1", 0, (self, _) => { Set(self, "elements", 14); return IntPtr.Zero; });
+        Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_DLFMKICNDOJ_Public_Int32_0", 0, (self, _) => Box(Get<int>(self, "elements")));
+    }
+}
+
+public static class RemappingDemoJobs
+{
+    public static void Run()
+    {
+        var demo = new Rewired.Demos.ControlRemappingDemo1(Host.New<Rewired.Demos.ControlRemappingDemo1>());
+        demo.InvokeWithStringArguments("Jump", "Gamepad");
+        var asked = $"{NativeHost.ReadString(Host.Get<IntPtr>(demo.Pointer, "action"))} on {NativeHost.ReadString(Host.Get<IntPtr>(demo.Pointer, "controller"))}";
+        demo.InvokeWithoutArguments();
+        var view = new Rewired.Demos.ControlRemappingDemo1.ControllerMapView(Host.New<Rewired.Demos.ControlRemappingDemo1.ControllerMapView>()) { Threshold = 0.5f };
+        var info = new Rewired.Demos.ControlRemappingDemo1.ControllerInfo();
+        var before = info.ElementCount();
+        info.Refresh();
+        Console.WriteLine($"remapping demo: asked {asked}, then cancelled ({Host.Get<IntPtr>(demo.Pointer, "action") == IntPtr.Zero}); map view dead zone {Rewired.Demos.ControlRemappingDemo1.ControllerMapView.DefaultDeadZone}, threshold {view.Threshold}; controller info {before} then {info.ElementCount()} elements");
+    }
+}

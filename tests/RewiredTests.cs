@@ -34,4 +34,18 @@ public class RewiredTests
         Assert.Equal(2, scope.ReadFirstInt());
         Assert.Equal("Pad 1", scope.Records[1].Devices[0].Label);
     }
+
+    [Fact]
+    public void RemappingDemoAndItsViewAndInfoRunNatively()
+    {
+        var demo = new Rewired.Demos.ControlRemappingDemo1(Host.New<Rewired.Demos.ControlRemappingDemo1>());
+        demo.InvokeWithStringArguments("Fire", "Keyboard");
+        Assert.Equal("Keyboard", NativeHost.ReadString(Host.Get<IntPtr>(demo.Pointer, "controller")));
+        Assert.Throws<Il2CppException>(() => demo.InvokeWithStringArguments("", "Keyboard"));
+        Assert.Equal(0.25f, Rewired.Demos.ControlRemappingDemo1.ControllerMapView.DefaultDeadZone);
+        var info = new Rewired.Demos.ControlRemappingDemo1.ControllerInfo();
+        info.Refresh();
+        Assert.Equal(14, info.ElementCount());
+        Assert.Throws<NullReferenceException>(() => new Rewired.Demos.ControlRemappingDemo1(IntPtr.Zero).InvokeWithoutArguments());
+    }
 }

@@ -12,6 +12,8 @@ namespace Rewired.Demos
 		internal static readonly IntPtr NativeMethodInfoPtr_BIAFBCDDMPF_Private_Void_0;
 		internal static readonly IntPtr NativeMethodInfoPtr_FANLCAPELJD_Private_Void_String_String_0;
 
+		public ControlRemappingDemo1(IntPtr pointer) : base(pointer) { }
+
 		static ControlRemappingDemo1()
 		{
 			Il2CppClassPointerStore<ControlRemappingDemo1>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Rewired.Demos", "ControlRemappingDemo1");
