@@ -14,7 +14,7 @@ public static unsafe partial class Host
         // Value-type methods get the struct's own address and write its fields in place.
         Give<NativeRecordLayout>("NativeMethodInfoPtr_SetLabels", 1, (self, a) =>
         {
-            var labels = Strings(a[0]);
+            var labels = new Il2CppStringArray(a[0]);
             ((NativeRecordLayout*)self)->Size = (uint)labels.Length;
             ((NativeRecordLayout*)self)->Offset = labels.Sum(l => l.Length);
             return IntPtr.Zero;
@@ -40,10 +40,6 @@ public static unsafe partial class Host
         Give<NativeProxy21>("NativeMethodInfoPtr_SetItems_Private_Void_ArrayOf_ItemRecord2_0", 1, (self, a) => { Set(self, "items", a[0]); return IntPtr.Zero; });
         Give<NativeProxy21>("NativeMethodInfoPtr_GetItems_Public_ArrayOf_ItemRecord2_0", 0, (self, _) => Get<IntPtr>(self, "items"));
     }
-
-    /// <summary>The strings of a native string array.</summary>
-    static string[] Strings(IntPtr array) =>
-        Enumerable.Range(0, (int)NativeHost.ArrayLength(array)).Select(i => NativeHost.ReadString(*(IntPtr*)(array + NativeHost.ArrayData + i * IntPtr.Size))).ToArray();
 }
 
 public static class NativeObjectsJobs

@@ -3,6 +3,7 @@
  * remapping demo that the start calls, and the start's run of them.
  */
 using System;
+using System.Linq;
 using Rewired;
 using Rewired.Data;
 using UnhollowerBaseLib;
@@ -70,9 +71,7 @@ public static unsafe partial class Host
         {
             var records = Get<IntPtr>(self, "PNDJIPKFELA");
             if (records == IntPtr.Zero) throw new InvalidOperationException("nothing saved");
-            var total = 0;
-            for (var i = 0; i < NativeHost.ArrayLength(records); i++) total += Devices(*(IntPtr*)(records + NativeHost.ArrayData + i * IntPtr.Size));
-            return Box(total);
+            return Box(new Il2CppReferenceArray<UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache>(records).Sum(cache => Devices(cache.Pointer)));
         });
     }
 
