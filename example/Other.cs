@@ -54,6 +54,10 @@ public static unsafe partial class Host
         });
         Give<BridgedObject>("NativeMethodInfoPtr_BIHEFMFMKDB_Public_EIJOJNODMKK_0", 0, (self, _) => Get<IntPtr>(self, "handler"));
         Give<BridgedObject>("NativeMethodInfoPtr_LJOODIBJIMM_Public_OHOPFOPPAJB_0", 0, (self, _) => Box(new NativeValue4 { value = Get<long>(self, "changes") }));
+
+        // A cache binding's current item is the optional value last set on it, or none.
+        Give<CacheBinding>("NativeMethodInfoPtr_MHLILCIEPKJ_Internal_Void_Nullable_1_OHKCLEKEOML_0", 1, (self, a) => { Set(self, "item", *(int*)a[0]); Set(self, "held", true); return IntPtr.Zero; });
+        Give<CacheBinding>("NativeMethodInfoPtr_PPKDLLAOBCI_Public_Virtual_Final_New_Object_0", 0, (self, _) => Get<bool>(self, "held") ? Box(Get<int>(self, "item")) : IntPtr.Zero);
     }
 }
 
@@ -80,6 +84,12 @@ public static class OtherJobs
         var enabled = *(bool*)IL2CPP.il2cpp_object_unbox(config.GetEnabled().Pointer);
         var bridged = new BridgedObject(Host.New<BridgedObject>());
         bridged.SetHandler(owner);
+        var binding = new CacheBinding(Host.New<CacheBinding>());
+        var none = binding.CurrentItem() == null;
+        int seven = 7;
+        binding.SetOptionalValue2(new Il2CppSystem.Nullable<NativeClassBinding30>(NativeHost.Box(Il2CppClassPointerStore<NativeClassBinding30>.NativeClassPtr, &seven, sizeof(int))));
+        var item = *(int*)IL2CPP.il2cpp_object_unbox(binding.CurrentItem().Pointer);
+        Console.WriteLine($"cache binding: current item {(none ? "none" : "some")}, then {item}");
         Console.WriteLine($"config {config.GetKey()}: flag {(unset ? "unset" : "set")}, then {enabled}; bridged: handler kept {bridged.FetchHandler().Pointer == owner.Pointer}, {bridged.ReadMetrics().value} change");
     }
 }

@@ -114,8 +114,13 @@ public static unsafe partial class Host
         // Controller info counts the elements of the controller it was refreshed for.
         SetStatic<Rewired.Demos.ControlRemappingDemo1.ControllerMapView, float>("JAKJKIOAJEH", 0.25f);
         Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_Method_Public_Void_0", 0, (_, _) => IntPtr.Zero);
-        Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_IMNHGCONPGH_Public_Void_1", 0, (self, _) => { Set(self, "elements", 14); return IntPtr.Zero; });
+        Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_IMNHGCONPGH_Public_Void_1", 0, (self, _) => { Set(self, "elements", 14); Set(self, "id", 3); return IntPtr.Zero; });
         Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_DLFMKICNDOJ_Public_Int32_0", 0, (self, _) => Box(Get<int>(self, "elements")));
+
+        // The game sizes the demo's window; a controller info's id is the controller it was refreshed for.
+        SetStatic<Rewired.Demos.ControlRemappingDemo1, float>("LPBHAGFCCKD", 640f);
+        Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_ABOOHKAMIJM_Public_Int32_0", 0, (self, _) =>
+            Get<int>(self, "id") == 0 ? throw new InvalidOperationException("no controller yet") : Box(Get<int>(self, "id")));
     }
 }
 
@@ -132,5 +137,8 @@ public static class RemappingDemoJobs
         var before = info.ElementCount();
         info.Refresh();
         Console.WriteLine($"remapping demo: asked {asked}, then cancelled ({Host.Get<IntPtr>(demo.Pointer, "action") == IntPtr.Zero}); map view dead zone {Rewired.Demos.ControlRemappingDemo1.ControllerMapView.DefaultDeadZone}, threshold {view.Threshold}; controller info {before} then {info.ElementCount()} elements");
+        demo.SelectedIndex = 2;
+        demo.IsListening = true;
+        Console.WriteLine($"remapping demo window {Rewired.Demos.ControlRemappingDemo1.WindowWidth} wide, row {demo.SelectedIndex} selected, listening {demo.IsListening}; controller id {info.GetId()}");
     }
 }

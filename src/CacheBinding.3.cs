@@ -1,8 +1,8 @@
 /*
  * Forwards managed calls on a runtime object to native methods through the IL2CPP invoke API. The
  * three setters unbox their nullable argument and pass a pointer to it as the single native
- * argument. The two getters first resolve this object's override of the target method and then
- * wrap the pointer it returns. Each method checks its receiver before calling, collects any native
+ * argument. The getter first resolves this object's override of the target method and then
+ * wraps the pointer it returns. Each method checks its receiver before calling, collects any native
  * exception into a pointer and raises it as a managed exception before returning.
  */
 using System;
@@ -42,20 +42,6 @@ public partial class CacheBinding : Il2CppSystem.Object
         intPtr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(CacheBinding.NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_OHKCLEKEOML_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref intPtr2);
         Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-    }
-
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 487121, XrefRangeEnd = 487123, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public unsafe Il2CppSystem.Nullable<NativeValue4> GetOptionalValue()
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr2 = IntPtr.Zero;
-        // Resolving the virtual method against this object's runtime class means a subclass
-        // override runs; the argument array is null because the method takes no parameters.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CacheBinding.NativeMethodInfoPtr_PHEJBBDPFLM_Public_Virtual_Final_New_Nullable_1_OHOPFOPPAJB_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref intPtr2);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-        // Wraps the returned pointer directly, with no zero check.
-        return new Il2CppSystem.Nullable<NativeValue4>(intPtr3);
     }
 
     [CallerCount(0)]

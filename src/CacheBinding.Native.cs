@@ -52,6 +52,10 @@ public partial class CacheBinding
 	internal static readonly IntPtr NativeMethodInfoPtr_PFJLPKPPDEE_Private_Void_Object_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_PGPIPLFJPNI_Public_OHOPFOPPAJB_0;
 	internal static readonly IntPtr NativeMethodInfoPtr_POBDKOMHKEK_Public_OHOPFOPPAJB_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_MHLILCIEPKJ_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_CNOANMOJMEK_Internal_Void_Nullable_1_OHKCLEKEOML_0;
+	internal static readonly IntPtr NativeMethodInfoPtr_PPKDLLAOBCI_Public_Virtual_Final_New_Object_0;
 
 	static CacheBinding()
 	{
@@ -101,6 +105,10 @@ public partial class CacheBinding
 		NativeMethodInfoPtr_PFJLPKPPDEE_Private_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "PFJLPKPPDEE_Private_Void_Object_0", null);
 		NativeMethodInfoPtr_PGPIPLFJPNI_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "PGPIPLFJPNI_Public_OHOPFOPPAJB_0", null);
 		NativeMethodInfoPtr_POBDKOMHKEK_Public_OHOPFOPPAJB_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "POBDKOMHKEK_Public_OHOPFOPPAJB_0", null);
+		NativeMethodInfoPtr_MHLILCIEPKJ_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "MHLILCIEPKJ_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_BLFKNGNCMEG_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "BLFKNGNCMEG_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_CNOANMOJMEK_Internal_Void_Nullable_1_OHKCLEKEOML_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "CNOANMOJMEK_Internal_Void_Nullable_1_OHKCLEKEOML_0", null);
+		NativeMethodInfoPtr_PPKDLLAOBCI_Public_Virtual_Final_New_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CacheBinding>.NativeClassPtr, false, "PPKDLLAOBCI_Public_Virtual_Final_New_Object_0", null);
 	}
 
 	public CacheBinding(IntPtr pointer) : base(pointer) { }

@@ -9,7 +9,7 @@ public class OtherTests
     static RuntimeObjectHandle NewHandle() => new(Host.New<RuntimeObjectHandle>());
 
     [Fact]
-    public void CachesAndRecordsAreWrittenAndReadBack()
+    public unsafe void CachesAndRecordsAreWrittenAndReadBack()
     {
         var owner = NewHandle();
         var entry = new CacheEntryProxy(Host.New<CacheEntryProxy>());
@@ -18,6 +18,12 @@ public class OtherTests
         record.SetOwner3(owner);
         Assert.Equal((owner.Pointer, owner.Pointer), (entry.GetOwner2().Pointer, record.GetOwner2().Pointer));
         Assert.Null(new CacheRecord(Host.New<CacheRecord>()).GetOwner2());
+
+        var binding = new CacheBinding(Host.New<CacheBinding>());
+        Assert.Null(binding.CurrentItem());
+        int item = 4;
+        binding.SetOptionalValue2(new Il2CppSystem.Nullable<NativeClassBinding30>(UnhollowerBaseLib.Host.NativeHost.Box(Il2CppClassPointerStore<NativeClassBinding30>.NativeClassPtr, &item, sizeof(int))));
+        Assert.Equal(4, *(int*)IL2CPP.il2cpp_object_unbox(binding.CurrentItem().Pointer));
     }
 
     [Fact]

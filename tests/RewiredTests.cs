@@ -43,9 +43,13 @@ public class RewiredTests
         Assert.Equal("Keyboard", NativeHost.ReadString(Host.Get<IntPtr>(demo.Pointer, "controller")));
         Assert.Throws<Il2CppException>(() => demo.InvokeWithStringArguments("", "Keyboard"));
         Assert.Equal(0.25f, Rewired.Demos.ControlRemappingDemo1.ControllerMapView.DefaultDeadZone);
+        demo.SelectedIndex = -1;
+        demo.IsListening = true;
+        Assert.Equal((-1, true, 640f), (demo.SelectedIndex, demo.IsListening, Rewired.Demos.ControlRemappingDemo1.WindowWidth));
         var info = new Rewired.Demos.ControlRemappingDemo1.ControllerInfo();
+        Assert.Throws<Il2CppException>(() => info.GetId());
         info.Refresh();
-        Assert.Equal(14, info.ElementCount());
+        Assert.Equal((14, 3), (info.ElementCount(), info.GetId()));
         Assert.Throws<NullReferenceException>(() => new Rewired.Demos.ControlRemappingDemo1(IntPtr.Zero).InvokeWithoutArguments());
     }
 }
