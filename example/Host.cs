@@ -93,6 +93,9 @@ public static unsafe partial class Host
     public static void SetStatic<T, TValue>(string field, TValue value) where TValue : unmanaged =>
         NativeHost.SetStatic(NativeHost.Field(Il2CppClassPointerStore<T>.NativeClassPtr, field).Handle, value);
 
-    public static IntPtr Box<TValue>(TValue value) where TValue : unmanaged =>
-        NativeHost.Box(Il2CppClassPointerStore<TValue>.NativeClassPtr, &value, sizeof(TValue));
+    public static IntPtr Box<TValue>(TValue value) where TValue : unmanaged => Box<TValue, TValue>(value);
+
+    /// <summary>Boxes a value as an object of TClass's native class, whose proxy is no struct of its own.</summary>
+    public static IntPtr Box<TClass, TValue>(TValue value) where TValue : unmanaged =>
+        NativeHost.Box(Il2CppClassPointerStore<TClass>.NativeClassPtr, &value, sizeof(TValue));
 }

@@ -84,12 +84,13 @@ public static class OtherJobs
         var enabled = *(bool*)IL2CPP.il2cpp_object_unbox(config.GetEnabled().Pointer);
         var bridged = new BridgedObject(Host.New<BridgedObject>());
         bridged.SetHandler(owner);
+        Console.WriteLine($"config {config.GetKey()}: flag {(unset ? "unset" : "set")}, then {enabled}; bridged: handler kept {bridged.FetchHandler().Pointer == owner.Pointer}, {bridged.ReadMetrics().value} change");
+
+        // A cache binding: no current item, then the optional value set on it.
         var binding = new CacheBinding(Host.New<CacheBinding>());
         var none = binding.CurrentItem() == null;
-        int seven = 7;
-        binding.SetOptionalValue2(new Il2CppSystem.Nullable<NativeClassBinding30>(NativeHost.Box(Il2CppClassPointerStore<NativeClassBinding30>.NativeClassPtr, &seven, sizeof(int))));
+        binding.SetOptionalValue2(new Il2CppSystem.Nullable<NativeClassBinding30>(Host.Box<NativeClassBinding30, int>(7)));
         var item = *(int*)IL2CPP.il2cpp_object_unbox(binding.CurrentItem().Pointer);
         Console.WriteLine($"cache binding: current item {(none ? "none" : "some")}, then {item}");
-        Console.WriteLine($"config {config.GetKey()}: flag {(unset ? "unset" : "set")}, then {enabled}; bridged: handler kept {bridged.FetchHandler().Pointer == owner.Pointer}, {bridged.ReadMetrics().value} change");
     }
 }

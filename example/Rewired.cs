@@ -120,7 +120,7 @@ public static unsafe partial class Host
         // The game sizes the demo's window; a controller info's id is the controller it was refreshed for.
         SetStatic<Rewired.Demos.ControlRemappingDemo1, float>("LPBHAGFCCKD", 640f);
         Give<Rewired.Demos.ControlRemappingDemo1.ControllerInfo>("NativeMethodInfoPtr_ABOOHKAMIJM_Public_Int32_0", 0, (self, _) =>
-            Get<int>(self, "id") == 0 ? throw new InvalidOperationException("no controller yet") : Box(Get<int>(self, "id")));
+            Get<int>(self, "id") is var id && id != 0 ? Box(id) : throw new InvalidOperationException("no controller yet"));
     }
 }
 

@@ -21,8 +21,7 @@ public class OtherTests
 
         var binding = new CacheBinding(Host.New<CacheBinding>());
         Assert.Null(binding.CurrentItem());
-        int item = 4;
-        binding.SetOptionalValue2(new Il2CppSystem.Nullable<NativeClassBinding30>(UnhollowerBaseLib.Host.NativeHost.Box(Il2CppClassPointerStore<NativeClassBinding30>.NativeClassPtr, &item, sizeof(int))));
+        binding.SetOptionalValue2(new Il2CppSystem.Nullable<NativeClassBinding30>(Host.Box<NativeClassBinding30, int>(4)));
         Assert.Equal(4, *(int*)IL2CPP.il2cpp_object_unbox(binding.CurrentItem().Pointer));
     }
 
