@@ -187,6 +187,7 @@ public struct NativeRecordLayout
                 // sends that copy's address instead of the original's.
                 IL2CPP.il2cpp_runtime_invoke(NativeRecordLayout.NativeMethodInfoPtr_SetLabels,
                     (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }
@@ -211,6 +212,7 @@ public struct NativeRecordLayout
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeRecordLayout.NativeMethodInfoPtr_SetIsEnabled,
                     (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }
@@ -234,6 +236,7 @@ public struct NativeRecordLayout
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeRecordLayout.NativeMethodInfoPtr_SetOwner,
                     (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
     }
