@@ -12,6 +12,6 @@ public struct StateBlock
     [FieldOffset(4)]
     public nint Handle;
 
-    [FieldOffset(8)]
+    [FieldOffset(12)]
     public int LastValue;
 }
