@@ -230,9 +230,9 @@ public struct NativeRecordLayout
             unsafe
             {
                 IntPtr* args = stackalloc IntPtr[1];
-                // The slot takes value.Pointer directly, the same pointer form that Labels builds
-                // with Il2CppObjectBaseToPtr.
-                args[0] = value.Pointer;
+                // Built with Il2CppObjectBaseToPtr as in Labels, so a null owner passes as a zero
+                // pointer.
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(NativeRecordLayout.NativeMethodInfoPtr_SetOwner,
                     (IntPtr)Unsafe.AsPointer(ref this), (void**)args, ref exception);
