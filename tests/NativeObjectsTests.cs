@@ -48,5 +48,8 @@ public class NativeObjectsTests
         Assert.Throws<NullReferenceException>(() => new NativeProxy21(IntPtr.Zero).GetItems());
         var wrapper = new NativeValueWrapper3();
         Assert.Throws<Il2CppException>(() => wrapper.Selection = new RuntimeObjectHandle(IntPtr.Zero));
+        Assert.Throws<Il2CppException>(() => wrapper.Selection = null);
+        var record = new NativeRecordLayout();
+        Assert.Throws<Il2CppException>(() => record.Labels = null);
     }
 }
