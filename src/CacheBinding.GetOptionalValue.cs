@@ -1,6 +1,6 @@
 /*
- * The GetOptionalValue() of CacheBinding.3.cs, moved here and left out of the build: CacheBinding.cs
- * holds a member of the same name and signature, and a class can't hold it twice.
+ * The GetOptionalValue() of CacheBinding.OptionalValue.cs, moved here and left out of the build:
+ * CacheBinding.cs holds a member of the same name and signature, and a class can't hold it twice.
  */
 using System;
 using UnhollowerBaseLib;
