@@ -1,6 +1,6 @@
 /*
- * The game's native Conditionals.ConditionalValue<T> class, which src/ derives from and no file of
- * the first commit holds: the generic class binding and the pointer constructor.
+ * The game's native Conditionals.ConditionalValue<T> class, which src/ derives from: the generic
+ * class binding and the pointer constructor.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,7 +1,6 @@
 /*
- * The game's native DestroyableSingleton<T> base class, which src/ derives from and no file of the
- * first commit holds: the generic class binding and the pointer constructor that the derived
- * proxies call.
+ * The game's native DestroyableSingleton<T> base class, which src/ derives from: the generic class
+ * binding and the pointer constructor that the derived proxies call.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,7 +1,7 @@
 /*
- * The native bindings of DualshockLightManager.LightHandle that its other file reads and no file of the
- * first commit fills: its class and the methods that Start, Stop and Pause invoke, found by name since
- * the first commit gives no token for them, and the pointer constructor that its list reads call.
+ * The native bindings of DualshockLightManager.LightHandle that its other file reads: its class
+ * and the methods that Start, Stop and Pause invoke, found by name, and the pointer constructor
+ * that its list reads call.
  */
 using System;
 using UnhollowerBaseLib;

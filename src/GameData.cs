@@ -1,6 +1,6 @@
 /*
- * The game's native GameData class, which src/ names and no file of the first commit holds: the
- * class binding and its nested PlayerInfo and PlayerInfoEntry classes that its users take.
+ * The game's native GameData class: the class binding and its nested PlayerInfo and
+ * PlayerInfoEntry classes that its users take.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,5 +1,5 @@
 /*
- * The game's native ItemState enum, which src/ names and no file of the first commit holds: its values as the callers read them.
+ * The game's native ItemState enum: its values as the callers read them.
  */
 public enum ItemState
 {

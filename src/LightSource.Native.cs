@@ -1,6 +1,5 @@
 /*
- * The pointer constructor of LightSource that its other files call and no file of the first commit
- * declares.
+ * The pointer constructor of LightSource that its other files call.
  */
 using System;
 

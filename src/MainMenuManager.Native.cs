@@ -1,7 +1,6 @@
 /*
- * The native binding of MainMenuManager that MainMenuManager.cs calls and no file of the first
- * commit holds: its class and the method that InvokeNativeMethod runs, found by name since the
- * first commit gives no token for it.
+ * The native binding of MainMenuManager that MainMenuManager.cs calls: its class and the method
+ * that InvokeNativeMethod runs, found by name.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,6 +1,6 @@
 /*
- * The game's native NativeChannel class, which src/ names and no file of the first commit holds: the class binding and
- * the pointer constructor that its users call.
+ * The game's native NativeChannel class: the class binding and the pointer constructor that its
+ * users call.
  */
 using System;
 using System.Runtime.InteropServices;

@@ -1,5 +1,5 @@
 /*
- * The game's native NativeValue3 value type, which src/ names and no file of the first commit holds: its layout as the callers copy it.
+ * The game's native NativeValue3 value type: its layout as the callers copy it.
  */
 using System;
 using System.Runtime.InteropServices;

@@ -1,5 +1,6 @@
 /*
- * The game's native NativeValue4 value type, which src/ names and no file of the first commit holds: its layout as the callers copy it, bound to its native class so that it can be boxed.
+ * The game's native NativeValue4 value type: its layout as the callers copy it, bound to its
+ * native class so that it can be boxed.
  */
 using System;
 using System.Runtime.InteropServices;

@@ -1,6 +1,6 @@
 /*
- * The game's native ObjectReference<T> class, which src/ names and no file of the first commit
- * holds: the generic class binding and the pointer constructor.
+ * The game's native ObjectReference<T> class: the generic class binding and the pointer
+ * constructor.
  */
 using System;
 using UnhollowerBaseLib;

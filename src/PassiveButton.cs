@@ -1,6 +1,6 @@
 /*
- * Proxy over the game's native PassiveButton class, which src/ names and no file of the first commit holds:
- * the class binding and the pointer constructor that its users call.
+ * Proxy over the game's native PassiveButton class: the class binding and the pointer constructor
+ * that its users call.
  */
 using System;
 using UnhollowerBaseLib;

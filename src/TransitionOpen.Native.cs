@@ -1,7 +1,6 @@
 /*
- * The native bindings of TransitionOpen that its other files read and no file of the first
- * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them,
- * and the pointer constructor that wraps a native object.
+ * The native bindings of TransitionOpen that its other files read: its class and its fields and
+ * methods, found by name, and the pointer constructor that wraps a native object.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,6 +1,6 @@
 /*
- * The native binding of Win10Manager that its other file reads and no file of the first commit
- * declares: its class, found by name, which the singleton base allocates for it.
+ * The native binding of Win10Manager that its other file reads: its class, found by name, which
+ * the singleton base allocates for it.
  */
 using UnhollowerBaseLib;
 

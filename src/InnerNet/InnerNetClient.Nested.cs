@@ -1,6 +1,5 @@
 /*
- * InnerNetClient's nested IGameListReceiver class, which src/ names and no file of the first commit
- * holds: the class binding and the pointer constructor.
+ * InnerNetClient's nested IGameListReceiver class: the class binding and the pointer constructor.
  */
 using System;
 using UnhollowerBaseLib;

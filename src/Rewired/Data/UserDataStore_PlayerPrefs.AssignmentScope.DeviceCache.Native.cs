@@ -1,7 +1,7 @@
 /*
- * The native bindings of UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache that its other files
- * read and no file of the first commit assigns: its class, found as a nested type of AssignmentScope,
- * and its fields and methods, found by name since the first commit gives no token for them.
+ * The native bindings of UserDataStore_PlayerPrefs.AssignmentScope.DeviceCache that its other
+ * files read: its class, found as a nested type of AssignmentScope, and its fields and methods,
+ * found by name.
  */
 using UnhollowerBaseLib;
 

@@ -1,6 +1,6 @@
 /*
- * The native binding of UserDataStore_PlayerPrefs that its nested classes read and no file of the
- * first commit declares: its class, found by name, and the pointer constructor of its proxy.
+ * The native binding of UserDataStore_PlayerPrefs that its nested classes read: its class, found
+ * by name, and the pointer constructor of its proxy.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,6 +1,6 @@
 /*
- * The native bindings of ControlRemappingDemo1.BindingElement that its other files read and no file of the first
- * commit declares: its class and its fields and methods, found by name since the first commit gives no token for them.
+ * The native bindings of ControlRemappingDemo1.BindingElement that its other files read: its class
+ * and its fields and methods, found by name.
  */
 using System;
 using UnhollowerBaseLib;

@@ -1,7 +1,6 @@
 /*
- * ControlRemappingDemo1's nested types that src/ names and no file of the first commit holds: the
- * BindingBase class that its bindings derive from, and the MappedValue and RemapRecord value types
- * as their callers copy them.
+ * ControlRemappingDemo1's nested types that src/ names: the BindingBase class that its bindings
+ * derive from, and the MappedValue and RemapRecord value types as their callers copy them.
  */
 using System;
 using System.Runtime.InteropServices;
