@@ -6,7 +6,7 @@
  */
 using System;
 using UnhollowerBaseLib;
-public sealed partial class CallbackRelay:HandleWrapper{
+public sealed partial class CallbackRelay:Il2CppSystem.Object{
 /// <summary>
 /// Turns the class pointer held in Il2CppClassPointerStore for CallbackRelay into a native type
 /// handle, then into a managed Il2CppSystem.Type.

@@ -18,7 +18,7 @@ using UnityEngine.EventSystems;
 /// instance fields of its own, so all per-object state lives on the native side, and only the
 /// static pointer cache at the bottom is kept here.
 /// </summary>
-public sealed class GameStateProxy : HandleWrapper
+public sealed class GameStateProxy : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Creates a fresh native object. il2cpp_object_new allocates it without running any

@@ -10,7 +10,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-public sealed partial class InteropProxy5 : HandleWrapper
+public sealed partial class InteropProxy5 : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Wraps a native object pointer that already exists; no native constructor runs.

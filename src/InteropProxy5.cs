@@ -13,7 +13,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
 
-public sealed partial class InteropProxy5 : HandleWrapper
+public sealed partial class InteropProxy5 : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Invokes the native method behind

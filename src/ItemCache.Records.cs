@@ -10,7 +10,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public sealed partial class ItemCache : HandleWrapper
+public sealed partial class ItemCache : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Returns the 64-bit result of the native method, called with the target, the object and the

@@ -8,7 +8,7 @@ using Il2CppSystem;
 using UnhollowerRuntimeLib;
 using UnhollowerBaseLib;
 
-public sealed partial class ItemCache : HandleWrapper
+public sealed partial class ItemCache : Il2CppSystem.Object
 {
 	/// <summary>
 	/// The pointer goes to the base unchanged, so the wrapper refers to a native object that

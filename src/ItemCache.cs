@@ -12,7 +12,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public sealed partial class ItemCache : HandleWrapper
+public sealed partial class ItemCache : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Returns the bool that the native method computes for key. The boxed result is read in place

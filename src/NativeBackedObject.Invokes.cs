@@ -13,7 +13,7 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public sealed partial class NativeBackedObject : HandleWrapper
+public sealed partial class NativeBackedObject : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Passes a pool, a state object and a handler to one native method. `InvokeDenary` has the

@@ -11,7 +11,7 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
-public sealed partial class NativeBackedObject : HandleWrapper
+public sealed partial class NativeBackedObject : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Hands the native object pointer to the base wrapper unchanged; this constructor adds no

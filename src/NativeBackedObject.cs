@@ -11,7 +11,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 
-public sealed partial class NativeBackedObject : HandleWrapper
+public sealed partial class NativeBackedObject : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Hands a target, a state object and a callback to the native Dispatch method and returns

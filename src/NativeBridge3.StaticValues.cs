@@ -10,7 +10,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 
-public sealed partial class NativeBridge3 : HandleWrapper
+public sealed partial class NativeBridge3 : Il2CppSystem.Object
 {
     /// <summary>
     /// Passes the native pointer unchanged to the base constructor; the wrapper sets no other state

@@ -11,7 +11,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using IntPtr = System.IntPtr;
 
-public sealed partial class NativeBridge3 : HandleWrapper {
+public sealed partial class NativeBridge3 : Il2CppSystem.Object {
     /// <summary>
     /// Returns the ulong that the native method produces for target, state and handler. The runtime
     /// hands value-type results back boxed, so the value has to be unboxed before it can be read.

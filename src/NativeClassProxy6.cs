@@ -13,9 +13,9 @@ using UnhollowerBaseLib.Attributes;
 
 /// <summary>
 /// The only fields the class declares are static, so instances hold nothing beyond the native
-/// object pointer kept by the HandleWrapper base, and every call reads or changes native state.
+/// object pointer kept by the Il2CppSystem.Object base, and every call reads or changes native state.
 /// </summary>
-public sealed class NativeClassProxy6 : HandleWrapper
+public sealed class NativeClassProxy6 : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Field handles for the native static fields. The static constructor fills them by name, and

@@ -16,10 +16,10 @@ using UnhollowerBaseLib.Runtime;
 
 /// <summary>
 /// Sealed managed wrapper around a native instance; the wrapped pointer comes from the base
-/// HandleWrapper, and every instance method below uses that pointer as the native "this" for its
+/// Il2CppSystem.Object, and every instance method below uses that pointer as the native "this" for its
 /// call.
 /// </summary>
-public sealed class NativeObjectProxy23 : HandleWrapper
+public sealed class NativeObjectProxy23 : Il2CppSystem.Object
 {
     /// <summary>
     /// Field-info pointers for the seven native static int fields; they are set once in the static

@@ -16,11 +16,11 @@ using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 /// <summary>
-/// Declares no instance fields, so an instance is only the native pointer kept by HandleWrapper.
+/// Declares no instance fields, so an instance is only the native pointer kept by Il2CppSystem.Object.
 /// All shared state is static: the class pointer in Il2CppClassPointerStore and the readonly handle
 /// fields at the end, which are written once by the static constructor and only read afterwards.
 /// </summary>
-public sealed class NativeSessionHandle : HandleWrapper
+public sealed class NativeSessionHandle : Il2CppSystem.Object
 {
     /// <summary>
     /// Calls a parameterless native instance method and returns a RemoteConfig. It shares its

@@ -61,7 +61,7 @@ public struct NativeValueWrapper3
         {
             IntPtr* arguments = stackalloc IntPtr[1];
             // The single native argument is the object's underlying native pointer.
-            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
             IntPtr exception = IntPtr.Zero;
             // Pinning keeps the address fixed during the call, so any native write goes into this
             // instance.

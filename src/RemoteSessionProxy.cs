@@ -22,7 +22,7 @@ using UnhollowerBaseLib.Runtime;
 /// NativeBridge with PayloadCallback (10). The middle parameter is always an Il2CppSystem.Object
 /// state.
 /// </summary>
-public sealed class RemoteSessionProxy : HandleWrapper
+public sealed class RemoteSessionProxy : Il2CppSystem.Object
 {
     /// <summary>
     /// Takes over a native object that already exists and runs no native constructor. The
