@@ -13,7 +13,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefs;
+using UnhollowerRuntimeLib.XrefScans;
 using UnityEngine;
 
 public partial class NativeProxy9 : Il2CppSystem.Object

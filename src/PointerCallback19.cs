@@ -8,7 +8,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefScans;
+using UnhollowerRuntimeLib.XrefScans;
 using System.CodeDom.Compiler;
 
 public sealed class PointerCallback19 : Il2CppSystem.MulticastDelegate

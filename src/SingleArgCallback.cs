@@ -10,7 +10,7 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XRefScans;
+using UnhollowerRuntimeLib.XrefScans;
 using System.CodeDom.Compiler;
 
 public sealed class SingleArgCallback : Il2CppSystem.MulticastDelegate

@@ -9,5 +9,3 @@ namespace UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo { internal static
 namespace UnhollowerBaseLib.Runtime.VersionSpecific.PointerUtils { internal static class NamespaceMarker { } }
 namespace UnhollowerBaseLib.Stubs { internal static class NamespaceMarker { } }
 namespace UnhollowerRuntimeLib.XrefScans { internal static class NamespaceMarker { } }
-namespace UnhollowerRuntimeLib.XRefScans { internal static class NamespaceMarker { } }
-namespace UnhollowerRuntimeLib.XRefs { internal static class NamespaceMarker { } }
