@@ -27,11 +27,11 @@ public struct ExplicitLayoutValue2
 	public int PrimaryValue;
 
 	/// <summary>
-	/// Starts right after the integer, at byte 4. If PrimaryValue were widened or either offset
-	/// changed, the managed bytes would no longer line up with the native ones, and reading this
-	/// field would pick up the wrong memory.
+	/// Starts at byte 8, the first pointer-aligned slot after the integer. If PrimaryValue were
+	/// widened or either offset changed, the managed bytes would no longer line up with the native
+	/// ones, and reading this field would pick up the wrong memory.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr SecondaryValue;
 
 	/// <summary>
@@ -210,7 +210,7 @@ public struct ExplicitLayoutValue2
 	private static readonly IntPtr NativeFieldInfoPtr_PrimaryValue;
 
 	/// <summary>
-	/// Native handle for the pointer field at offset 4, found by name right after the one above.
+	/// Native handle for the pointer field at offset 8, found by name right after the one above.
 	/// </summary>
 	private static readonly IntPtr NativeFieldInfoPtr_SecondaryValue;
 

@@ -253,10 +253,10 @@ public struct NativeLayout3
 	public int Index;
 
 	/// <summary>
-	/// Pointer starts at byte 4, directly after the four bytes of Index, so the two fields never
-	/// overlap; its own width is the pointer size of the running process.
+	/// Pointer starts at byte 8, the first pointer-aligned slot after the four bytes of Index, so
+	/// the two fields never overlap; its own width is the pointer size of the running process.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr Pointer;
 
 	/// <summary>

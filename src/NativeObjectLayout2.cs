@@ -53,9 +53,9 @@ public struct NativeObjectLayout2
 	[FieldOffset(0)]
 	public int Flags;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr Address;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public uint Length;
 }

@@ -28,11 +28,11 @@ public struct NativeObjectLayout5
 
     [FieldOffset(0)]
     public int Flags;
-    [FieldOffset(4)]
-    public IntPtr FirstPointer;
     [FieldOffset(8)]
+    public IntPtr FirstPointer;
+    [FieldOffset(16)]
     public IntPtr SecondPointer;
-    [FieldOffset(12)]
+    [FieldOffset(24)]
     public uint Length;
 
     static NativeObjectLayout5()

@@ -164,24 +164,24 @@ public struct NativeRecord5
 	private static readonly IntPtr NativeMethodInfoPtr_NAEAKJKPHHP_Public_Virtual_Final_New_Void_Object_0;
 
 	/// <summary>
-	/// Sits at offset 0 and takes the first four bytes, since int is always 32 bits in C#, which is
-	/// why Address begins at offset 4.
+	/// Sits at offset 0 and takes the first four bytes, since int is always 32 bits in C#; Address
+	/// begins at offset 8, the first pointer-aligned slot after it.
 	/// </summary>
 	[FieldOffset(0)]
 	public int Code;
 
 	/// <summary>
-	/// Stored at offset 4, right after the four bytes of Code; as an IntPtr it holds a raw address
-	/// that this struct neither follows nor checks.
+	/// Stored at offset 8, the first pointer-aligned slot after Code; as an IntPtr it holds a raw
+	/// address that this struct neither follows nor checks.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr Address;
 
 	/// <summary>
-	/// Stored at offset 8; like Address it is a plain IntPtr value, so copying the struct copies
+	/// Stored at offset 16; like Address it is a plain IntPtr value, so copying the struct copies
 	/// the pointer, not whatever it points at.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr Reference;
 
 	/// <summary>

@@ -22,22 +22,22 @@ using UnhollowerBaseLib.Attributes;
 public struct NativeRecordLayout
 {
     /// <summary>
-    /// Offsets run 0, 4, 8, 12 and 16; editing any one changes where a native method finds that
+    /// Offsets run 0, 8, 16, 24 and 28; editing any one changes where a native method finds that
     /// value when it reads through the instance address the setters pass.
     /// </summary>
     [FieldOffset(0)]
     public int Id;
 
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr BasePointer;
 
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public IntPtr ContextPointer;
 
-    [FieldOffset(12)]
+    [FieldOffset(24)]
     public uint Size;
 
-    [FieldOffset(16)]
+    [FieldOffset(28)]
     public int Offset;
 
     /// <summary>

@@ -110,25 +110,25 @@ public struct NativeStateBlock
 	private static readonly System.IntPtr NativeMethodInfoPtr_Method29_Public_Virtual_Final_New_Void_Object_0;
 
 	/// <summary>
-	/// Occupies bytes 0 to 3, and Handle begins directly after it at offset 4.
+	/// Occupies bytes 0 to 3, and Handle begins at offset 8, the first pointer-aligned slot after it.
 	/// </summary>
 	[FieldOffset(0)]
 	public int Flags;
 
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr Handle;
 
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr Context;
 
 	/// <summary>
-	/// An unsigned 32-bit value at offset 12, so it cannot hold a negative length. Pointer follows
-	/// at offset 16.
+	/// An unsigned 32-bit value at offset 24, so it cannot hold a negative length. Pointer follows
+	/// at offset 32.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public uint Length;
 
-	[FieldOffset(16)]
+	[FieldOffset(32)]
 	public IntPtr Pointer;
 
 	/// <summary>

@@ -13,6 +13,6 @@ public struct NativeUnionValue
 	[FieldOffset(4)]
 	public IntPtr PointerValue;
 
-	[FieldOffset(8)]
+	[FieldOffset(12)]
 	public uint UnsignedValue;
 }

@@ -1,5 +1,5 @@
 /*
- * Mirrors a native value record: an int at byte 0 and a pointer right after it. The static
+ * Mirrors a native value record: an int at byte 0 and a pointer at byte 8. The static
  * constructor resolves the native class once, initializes it, and caches field and method handles.
  * The Selection setter then calls the native setter on this struct's own memory, passing the
  * object's native pointer and raising any native exception.
@@ -24,7 +24,7 @@ public struct NativeValueWrapper3
     [FieldOffset(0)]
     public int RawValue;
 
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr NativePointer;
 
     /// <summary>

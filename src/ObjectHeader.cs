@@ -131,9 +131,9 @@ public struct ObjectHeader
     private static readonly IntPtr NativeFieldInfoPtr_Handle;
 
     /// <summary>
-    /// Pointer-sized value placed at byte 8 of the record.
+    /// Pointer-sized value placed at byte 16 of the record.
     /// </summary>
-    [FieldOffset(8)]
+    [FieldOffset(16)]
     public IntPtr Value;
 
     /// <summary>
@@ -148,9 +148,9 @@ public struct ObjectHeader
     public Int32 Kind;
 
     /// <summary>
-    /// Pointer-sized field that starts at byte 4, directly after Kind.
+    /// Pointer-sized field that starts at byte 8, the first pointer-aligned slot after Kind.
     /// </summary>
-    [FieldOffset(4)]
+    [FieldOffset(8)]
     public IntPtr Handle;
 
     /// <summary>

@@ -133,9 +133,9 @@ public struct PFJPHBPOGFP
 	public int State;
 
 	/// <summary>
-	/// Handle starts at byte 4, directly after State with no gap, so its native counterpart must
-	/// also begin at offset 4. Its width follows the process pointer size, 4 or 8 bytes.
+	/// Handle starts at byte 8, the first pointer-aligned slot after State, so its native
+	/// counterpart must also begin at offset 8. Its width follows the process pointer size.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr Handle;
 }

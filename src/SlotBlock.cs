@@ -125,25 +125,25 @@ public struct SlotBlock
 	public int Flags;
 
 	/// <summary>
-	/// FirstHandle starts directly after Flags; the three handles sit at 4, 8 and 12, four bytes
-	/// apart, so the layout only matches the native record while these offsets agree with its field
-	/// positions.
+	/// FirstHandle starts at the first pointer-aligned slot after Flags; the three handles sit at 8,
+	/// 16 and 24, eight bytes apart, so the layout only matches the native record while these offsets
+	/// agree with its field positions.
 	/// </summary>
-	[FieldOffset(4)]
+	[FieldOffset(8)]
 	public IntPtr FirstHandle;
 
 	/// <summary>
-	/// Offset 8 is four bytes past FirstHandle; changing any one offset shifts which native bytes
+	/// Offset 16 is eight bytes past FirstHandle; changing any one offset shifts which native bytes
 	/// this field reads without moving the others.
 	/// </summary>
-	[FieldOffset(8)]
+	[FieldOffset(16)]
 	public IntPtr SecondHandle;
 
 	/// <summary>
-	/// Last field, at offset 12; the struct's size is at least this offset plus the width of IntPtr
+	/// Last field, at offset 24; the struct's size is at least this offset plus the width of IntPtr
 	/// on the running platform.
 	/// </summary>
-	[FieldOffset(12)]
+	[FieldOffset(24)]
 	public IntPtr ThirdHandle;
 
 	/// <summary>

@@ -9,14 +9,26 @@ public class NativeObjectsTests
     [Fact]
     public void ExplicitLayoutStructsAreWrittenInPlace()
     {
-        var record = new NativeRecordLayout();
+        var record = new NativeRecordLayout { BasePointer = (IntPtr)0x1122334455667788, ContextPointer = (IntPtr)0x0102030405060708 };
         record.Labels = new Il2CppStringArray(new[] { "a", "bcd", "ef" });
         Assert.Equal((3u, 6), (record.Size, record.Offset));
+        Assert.Equal(((IntPtr)0x1122334455667788, (IntPtr)0x0102030405060708), (record.BasePointer, record.ContextPointer));
 
         var wrapper = new NativeValueWrapper3();
         var selection = Host.New<RuntimeObjectHandle>();
         wrapper.Selection = new RuntimeObjectHandle(selection);
         Assert.Equal((1, selection), (wrapper.RawValue, wrapper.NativePointer));
+    }
+
+    [Fact]
+    public void PointerFieldsKeepTheirOwnBytes()
+    {
+        var value = new NativeUnionValue { PointerValue = (IntPtr)0x1122334455667788, UnsignedValue = 1 };
+        Assert.Equal((IntPtr)0x1122334455667788, value.PointerValue);
+        var header = new ObjectHeader { Handle = (IntPtr)0x1122334455667788, Value = (IntPtr)2 };
+        Assert.Equal(((IntPtr)0x1122334455667788, (IntPtr)2), (header.Handle, header.Value));
+        var slots = new SlotBlock { FirstHandle = (IntPtr)0x1122334455667788, SecondHandle = (IntPtr)0x0102030405060708, ThirdHandle = (IntPtr)3 };
+        Assert.Equal(((IntPtr)0x1122334455667788, (IntPtr)0x0102030405060708), (slots.FirstHandle, slots.SecondHandle));
     }
 
     [Fact]
